@@ -32,6 +32,35 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_ctor_Ljava_lang_String_;
 
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe RSInvalidStateException (string detailMessage) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_detailMessage = JNIEnv.NewString (detailMessage);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_detailMessage);
+				if (GetType () != typeof (RSInvalidStateException)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_detailMessage);
+			}
+		}
+
 		/// <summary>
 		/// Called by the runtime to wrap an existing Java exception; transfer decides who releases
 		/// the reference.
@@ -60,6 +89,35 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_ctor_Ljava_lang_String_;
+
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe RSRuntimeException (string detailMessage) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_detailMessage = JNIEnv.NewString (detailMessage);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_detailMessage);
+				if (GetType () != typeof (RSRuntimeException)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_detailMessage);
+			}
+		}
 
 		protected RSRuntimeException (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

@@ -4,10 +4,8 @@ using System.Text;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
-using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Java.Interop;
 namespace Android.Support.V8.Renderscript {
 	/// <java-name>
@@ -438,7 +436,7 @@ namespace Android.Support.V8.Renderscript {
 		/// <java-name>
 		/// getErrorHandler
 		/// </java-name>
-		public virtual global::Android.Support.V8.Renderscript.RenderScript.RSErrorHandler ErrorHandler {
+		public virtual unsafe global::Android.Support.V8.Renderscript.RenderScript.RSErrorHandler ErrorHandler {
 			[global::Android.Runtime.Register ("getErrorHandler", "()Landroid/support/v8/renderscript/RenderScript$RSErrorHandler;", "GetGetErrorHandlerHandler")]
 			get {
 				if (id_getErrorHandler == IntPtr.Zero)
@@ -451,6 +449,20 @@ namespace Android.Support.V8.Renderscript {
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript.RSErrorHandler> (JNIEnv.CallObjectMethod (Handle, id_getErrorHandler), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript.RSErrorHandler> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getErrorHandler", "()Landroid/support/v8/renderscript/RenderScript$RSErrorHandler;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setErrorHandler", "(Landroid/support/v8/renderscript/RenderScript$RSErrorHandler;)V", "GetSetErrorHandler_Landroid_support_v8_renderscript_RenderScript_RSErrorHandler_Handler")]
+			set {
+				if (id_setErrorHandler_Landroid_support_v8_renderscript_RenderScript_RSErrorHandler_ == IntPtr.Zero)
+					id_setErrorHandler_Landroid_support_v8_renderscript_RenderScript_RSErrorHandler_ = JNIEnv.GetMethodID (class_ref, "setErrorHandler", "(Landroid/support/v8/renderscript/RenderScript$RSErrorHandler;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setErrorHandler_Landroid_support_v8_renderscript_RenderScript_RSErrorHandler_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setErrorHandler", "(Landroid/support/v8/renderscript/RenderScript$RSErrorHandler;)V"), __args);
 				} finally {
 				}
 			}
@@ -500,7 +512,7 @@ namespace Android.Support.V8.Renderscript {
 		/// <java-name>
 		/// getMessageHandler
 		/// </java-name>
-		public virtual global::Android.Support.V8.Renderscript.RenderScript.RSMessageHandler MessageHandler {
+		public virtual unsafe global::Android.Support.V8.Renderscript.RenderScript.RSMessageHandler MessageHandler {
 			[global::Android.Runtime.Register ("getMessageHandler", "()Landroid/support/v8/renderscript/RenderScript$RSMessageHandler;", "GetGetMessageHandlerHandler")]
 			get {
 				if (id_getMessageHandler == IntPtr.Zero)
@@ -516,21 +528,138 @@ namespace Android.Support.V8.Renderscript {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMessageHandler", "(Landroid/support/v8/renderscript/RenderScript$RSMessageHandler;)V", "GetSetMessageHandler_Landroid_support_v8_renderscript_RenderScript_RSMessageHandler_Handler")]
+			set {
+				if (id_setMessageHandler_Landroid_support_v8_renderscript_RenderScript_RSMessageHandler_ == IntPtr.Zero)
+					id_setMessageHandler_Landroid_support_v8_renderscript_RenderScript_RSMessageHandler_ = JNIEnv.GetMethodID (class_ref, "setMessageHandler", "(Landroid/support/v8/renderscript/RenderScript$RSMessageHandler;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMessageHandler_Landroid_support_v8_renderscript_RenderScript_RSMessageHandler_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMessageHandler", "(Landroid/support/v8/renderscript/RenderScript$RSMessageHandler;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		internal static IntPtr id_create_Landroid_content_Context_;
 
+		[Register ("create", "(Landroid/content/Context;)Landroid/support/v8/renderscript/RenderScript;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.RenderScript Create (global::Android.Content.Context ctx)
+		{
+			if (id_create_Landroid_content_Context_ == IntPtr.Zero)
+				id_create_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/content/Context;)Landroid/support/v8/renderscript/RenderScript;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (ctx);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		internal static IntPtr id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_;
+
+		[Register ("create", "(Landroid/content/Context;Landroid/support/v8/renderscript/RenderScript$ContextType;)Landroid/support/v8/renderscript/RenderScript;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.RenderScript Create (global::Android.Content.Context ctx, global::Android.Support.V8.Renderscript.RenderScript.ContextType ct)
+		{
+			if (id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_ == IntPtr.Zero)
+				id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/content/Context;Landroid/support/v8/renderscript/RenderScript$ContextType;)Landroid/support/v8/renderscript/RenderScript;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ctx);
+				__args [1] = new JValue (ct);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		internal static IntPtr id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_I;
 
+		[Register ("create", "(Landroid/content/Context;Landroid/support/v8/renderscript/RenderScript$ContextType;I)Landroid/support/v8/renderscript/RenderScript;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.RenderScript Create (global::Android.Content.Context ctx, global::Android.Support.V8.Renderscript.RenderScript.ContextType ct, int flags)
+		{
+			if (id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_I == IntPtr.Zero)
+				id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_I = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/content/Context;Landroid/support/v8/renderscript/RenderScript$ContextType;I)Landroid/support/v8/renderscript/RenderScript;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (ctx);
+				__args [1] = new JValue (ct);
+				__args [2] = new JValue (flags);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		internal static IntPtr id_create_Landroid_content_Context_I;
+
+		[Register ("create", "(Landroid/content/Context;I)Landroid/support/v8/renderscript/RenderScript;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.RenderScript Create (global::Android.Content.Context ctx, int sdkVersion)
+		{
+			if (id_create_Landroid_content_Context_I == IntPtr.Zero)
+				id_create_Landroid_content_Context_I = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/content/Context;I)Landroid/support/v8/renderscript/RenderScript;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ctx);
+				__args [1] = new JValue (sdkVersion);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		internal static IntPtr id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_;
 
+		[Register ("create", "(Landroid/content/Context;ILandroid/support/v8/renderscript/RenderScript$ContextType;)Landroid/support/v8/renderscript/RenderScript;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.RenderScript Create (global::Android.Content.Context ctx, int sdkVersion, global::Android.Support.V8.Renderscript.RenderScript.ContextType ct)
+		{
+			if (id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_ == IntPtr.Zero)
+				id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/content/Context;ILandroid/support/v8/renderscript/RenderScript$ContextType;)Landroid/support/v8/renderscript/RenderScript;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (ctx);
+				__args [1] = new JValue (sdkVersion);
+				__args [2] = new JValue (ct);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		internal static IntPtr id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_I;
 
+		[Register ("create", "(Landroid/content/Context;ILandroid/support/v8/renderscript/RenderScript$ContextType;I)Landroid/support/v8/renderscript/RenderScript;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.RenderScript Create (global::Android.Content.Context ctx, int sdkVersion, global::Android.Support.V8.Renderscript.RenderScript.ContextType ct, int flags)
+		{
+			if (id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_I == IntPtr.Zero)
+				id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_I = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/content/Context;ILandroid/support/v8/renderscript/RenderScript$ContextType;I)Landroid/support/v8/renderscript/RenderScript;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (ctx);
+				__args [1] = new JValue (sdkVersion);
+				__args [2] = new JValue (ct);
+				__args [3] = new JValue (flags);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		internal static IntPtr id_createMultiContext_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_II;
+
+		[Register ("createMultiContext", "(Landroid/content/Context;Landroid/support/v8/renderscript/RenderScript$ContextType;II)Landroid/support/v8/renderscript/RenderScript;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.RenderScript CreateMultiContext (global::Android.Content.Context ctx, global::Android.Support.V8.Renderscript.RenderScript.ContextType ct, int flags, int API_number)
+		{
+			if (id_createMultiContext_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_II == IntPtr.Zero)
+				id_createMultiContext_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_II = JNIEnv.GetStaticMethodID (class_ref, "createMultiContext", "(Landroid/content/Context;Landroid/support/v8/renderscript/RenderScript$ContextType;II)Landroid/support/v8/renderscript/RenderScript;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (ctx);
+				__args [1] = new JValue (ct);
+				__args [2] = new JValue (flags);
+				__args [3] = new JValue (API_number);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_createMultiContext_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_II, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_contextDump;
 
@@ -705,7 +834,44 @@ namespace Android.Support.V8.Renderscript {
 
 		internal static IntPtr id_sendMessage_IarrayI;
 
+		[Register ("sendMessage", "(I[I)V", "GetSendMessage_IarrayIHandler")]
+		public virtual unsafe void SendMessage (int id, int[] data)
+		{
+			if (id_sendMessage_IarrayI == IntPtr.Zero)
+				id_sendMessage_IarrayI = JNIEnv.GetMethodID (class_ref, "sendMessage", "(I[I)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (id);
+				__args [1] = new JValue (native_data);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sendMessage_IarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendMessage", "(I[I)V"), __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
+
 		internal static IntPtr id_setBlackList_Ljava_lang_String_;
+
+		[Register ("setBlackList", "(Ljava/lang/String;)V", "")]
+		public static unsafe void SetBlackList (string blackList)
+		{
+			if (id_setBlackList_Ljava_lang_String_ == IntPtr.Zero)
+				id_setBlackList_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setBlackList", "(Ljava/lang/String;)V");
+			IntPtr native_blackList = JNIEnv.NewString (blackList);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_blackList);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_setBlackList_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_blackList);
+			}
+		}
 
 		static Delegate cb_setPriority_Landroid_support_v8_renderscript_RenderScript_Priority_;
 
@@ -729,7 +895,36 @@ namespace Android.Support.V8.Renderscript {
 
 		internal static IntPtr id_setPriority_Landroid_support_v8_renderscript_RenderScript_Priority_;
 
+		[Register ("setPriority", "(Landroid/support/v8/renderscript/RenderScript$Priority;)V", "GetSetPriority_Landroid_support_v8_renderscript_RenderScript_Priority_Handler")]
+		public virtual unsafe void SetPriority (global::Android.Support.V8.Renderscript.RenderScript.Priority p)
+		{
+			if (id_setPriority_Landroid_support_v8_renderscript_RenderScript_Priority_ == IntPtr.Zero)
+				id_setPriority_Landroid_support_v8_renderscript_RenderScript_Priority_ = JNIEnv.GetMethodID (class_ref, "setPriority", "(Landroid/support/v8/renderscript/RenderScript$Priority;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPriority_Landroid_support_v8_renderscript_RenderScript_Priority_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPriority", "(Landroid/support/v8/renderscript/RenderScript$Priority;)V"), __args);
+			} finally {
+			}
+		}
+
 		internal static IntPtr id_setupDiskCache_Ljava_io_File_;
+
+		[Register ("setupDiskCache", "(Ljava/io/File;)V", "")]
+		public static unsafe void SetupDiskCache (global::Java.IO.File cacheDir)
+		{
+			if (id_setupDiskCache_Ljava_io_File_ == IntPtr.Zero)
+				id_setupDiskCache_Ljava_io_File_ = JNIEnv.GetStaticMethodID (class_ref, "setupDiskCache", "(Ljava/io/File;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (cacheDir);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_setupDiskCache_Ljava_io_File_, __args);
+			} finally {
+			}
+		}
 
 		/// <static>
 		/// <java-name>
@@ -760,6 +955,21 @@ namespace Android.Support.V8.Renderscript {
 			}
 
 			internal static IntPtr id_valueOf_Ljava_lang_String_;
+
+			[Register ("valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/RenderScript$ContextType;", "")]
+			public static unsafe global::Android.Support.V8.Renderscript.RenderScript.ContextType ValueOf (string name)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/RenderScript$ContextType;");
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript.ContextType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
 			internal static IntPtr id_values;
 			static IntPtr DEBUG_jfieldId;
 
@@ -859,6 +1069,21 @@ namespace Android.Support.V8.Renderscript {
 			}
 
 			internal static IntPtr id_valueOf_Ljava_lang_String_;
+
+			[Register ("valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/RenderScript$Priority;", "")]
+			public static unsafe global::Android.Support.V8.Renderscript.RenderScript.Priority ValueOf (string name)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/RenderScript$Priority;");
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript.Priority> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
 			internal static IntPtr id_values;
 			static IntPtr LOW_jfieldId;
 
