@@ -170,7 +170,14 @@ namespace JavaSide.Renderscript {
 		static JRenderScript Of (IJavaObject rs) => (JRenderScript) Jvm.Deref (rs.Handle);
 
 		/// <summary>Posts an error, as the device's message thread does.</summary>
-		public static void PostError (IJavaObject rs, int num, string text) => Of (rs).PostError (num, text);
+		public static void PostError (IJavaObject rs, int num, string text)
+		{
+			try {
+				Of (rs).PostError (num, text);
+			} catch (JThrowable t) {
+				throw Jvm.Surface (t);
+			}
+		}
 
 		/// <summary>Posts a script message, as the device's message thread does.</summary>
 		public static void PostMessage (IJavaObject rs, int id, int[] data) => Of (rs).PostMessage (id, data);
