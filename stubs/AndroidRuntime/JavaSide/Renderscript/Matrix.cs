@@ -6,6 +6,15 @@ namespace JavaSide.Renderscript {
 	[JavaClass ("android/support/v8/renderscript/Matrix2f")]
 	public partial class JMatrix2f : JObject {
 		public float[] mMat = { 1, 0, 0, 1 };
+
+		[JavaMember ("<init>", "()V")]
+		public JMatrix2f () {}
+
+		[JavaMember ("<init>", "([F)V")]
+		public JMatrix2f (float[] dataArray) => System.Array.Copy (dataArray, mMat, mMat.Length);
+
+		[JavaMember ("getArray", "()[F")]
+		public float[] getArray () => mMat;
 	}
 
 	[JavaClass ("android/support/v8/renderscript/Matrix3f")]
