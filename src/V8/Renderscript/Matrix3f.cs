@@ -76,6 +76,38 @@ namespace Android.Support.V8.Renderscript {
 			}
 		}
 
+		[Register (".ctor", "([F)V", "")]
+		public unsafe Matrix3f (float[] dataArray) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_dataArray = JNIEnv.NewArray (dataArray);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dataArray);
+				if (GetType () != typeof (Matrix3f)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "([F)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "([F)V", __args);
+					return;
+				}
+
+				if (id_ctor_arrayF == IntPtr.Zero)
+					id_ctor_arrayF = JNIEnv.GetMethodID (class_ref, "<init>", "([F)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayF, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayF, __args);
+			} finally {
+				if (dataArray != null) {
+					JNIEnv.CopyArray (native_dataArray, dataArray);
+					JNIEnv.DeleteLocalRef (native_dataArray);
+				}
+			}
+		}
+
 		/// <summary>
 		/// The class reference is resolved on first use and cached in java_class_handle through the
 		/// ref argument. Later reads return the cached handle.
@@ -122,6 +154,24 @@ namespace Android.Support.V8.Renderscript {
 			return __this.Get (xValue, yValue);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='get' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("get", "(II)F", "GetGet_IIHandler")]
+		public virtual unsafe float Get (int x, int y)
+		{
+			if (id_get_II == IntPtr.Zero)
+				id_get_II = JNIEnv.GetMethodID (class_ref, "get", "(II)F");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallFloatMethod (Handle, id_get_II, __args);
+				else
+					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(II)F"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getArray;
 #pragma warning disable 0169
@@ -184,6 +234,23 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='load' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Matrix3f']]"
+		[Register ("load", "(Landroid/support/v8/renderscript/Matrix3f;)V", "GetLoad_Landroid_support_v8_renderscript_Matrix3f_Handler")]
+		public virtual unsafe void Load (global::Android.Support.V8.Renderscript.Matrix3f src)
+		{
+			if (id_load_Landroid_support_v8_renderscript_Matrix3f_ == IntPtr.Zero)
+				id_load_Landroid_support_v8_renderscript_Matrix3f_ = JNIEnv.GetMethodID (class_ref, "load", "(Landroid/support/v8/renderscript/Matrix3f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (src);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_load_Landroid_support_v8_renderscript_Matrix3f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_loadIdentity;
 #pragma warning disable 0169
 		static Delegate GetLoadIdentityHandler ()
@@ -241,6 +308,24 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='loadMultiply' and count(parameter)=2 and parameter[1][@type='android.support.v8.renderscript.Matrix3f'] and parameter[2][@type='android.support.v8.renderscript.Matrix3f']]"
+		[Register ("loadMultiply", "(Landroid/support/v8/renderscript/Matrix3f;Landroid/support/v8/renderscript/Matrix3f;)V", "GetLoadMultiply_Landroid_support_v8_renderscript_Matrix3f_Landroid_support_v8_renderscript_Matrix3f_Handler")]
+		public virtual unsafe void LoadMultiply (global::Android.Support.V8.Renderscript.Matrix3f lhs, global::Android.Support.V8.Renderscript.Matrix3f rhs)
+		{
+			if (id_loadMultiply_Landroid_support_v8_renderscript_Matrix3f_Landroid_support_v8_renderscript_Matrix3f_ == IntPtr.Zero)
+				id_loadMultiply_Landroid_support_v8_renderscript_Matrix3f_Landroid_support_v8_renderscript_Matrix3f_ = JNIEnv.GetMethodID (class_ref, "loadMultiply", "(Landroid/support/v8/renderscript/Matrix3f;Landroid/support/v8/renderscript/Matrix3f;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (lhs);
+				__args [1] = new JValue (rhs);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadMultiply_Landroid_support_v8_renderscript_Matrix3f_Landroid_support_v8_renderscript_Matrix3f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadMultiply", "(Landroid/support/v8/renderscript/Matrix3f;Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_loadRotate_F;
 #pragma warning disable 0169
 		static Delegate GetLoadRotate_FHandler ()
@@ -256,6 +341,23 @@ namespace Android.Support.V8.Renderscript {
 			__this.LoadRotate (rotValue);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='loadRotate' and count(parameter)=1 and parameter[1][@type='float']]"
+		[Register ("loadRotate", "(F)V", "GetLoadRotate_FHandler")]
+		public virtual unsafe void LoadRotate (float rot)
+		{
+			if (id_loadRotate_F == IntPtr.Zero)
+				id_loadRotate_F = JNIEnv.GetMethodID (class_ref, "loadRotate", "(F)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rot);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadRotate_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRotate", "(F)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadRotate_FFFF;
 #pragma warning disable 0169
@@ -273,6 +375,26 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='loadRotate' and count(parameter)=4 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
+		[Register ("loadRotate", "(FFFF)V", "GetLoadRotate_FFFFHandler")]
+		public virtual unsafe void LoadRotate (float rot, float x, float y, float z)
+		{
+			if (id_loadRotate_FFFF == IntPtr.Zero)
+				id_loadRotate_FFFF = JNIEnv.GetMethodID (class_ref, "loadRotate", "(FFFF)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rot);
+				__args [1] = new JValue (x);
+				__args [2] = new JValue (y);
+				__args [3] = new JValue (z);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadRotate_FFFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRotate", "(FFFF)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_loadScale_FF;
 #pragma warning disable 0169
 		static Delegate GetLoadScale_FFHandler ()
@@ -288,6 +410,24 @@ namespace Android.Support.V8.Renderscript {
 			__this.LoadScale (xValue, yValue);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='loadScale' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
+		[Register ("loadScale", "(FF)V", "GetLoadScale_FFHandler")]
+		public virtual unsafe void LoadScale (float x, float y)
+		{
+			if (id_loadScale_FF == IntPtr.Zero)
+				id_loadScale_FF = JNIEnv.GetMethodID (class_ref, "loadScale", "(FF)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadScale_FF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadScale", "(FF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadScale_FFF;
 #pragma warning disable 0169
@@ -305,6 +445,25 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='loadScale' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		[Register ("loadScale", "(FFF)V", "GetLoadScale_FFFHandler")]
+		public virtual unsafe void LoadScale (float x, float y, float z)
+		{
+			if (id_loadScale_FFF == IntPtr.Zero)
+				id_loadScale_FFF = JNIEnv.GetMethodID (class_ref, "loadScale", "(FFF)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				__args [2] = new JValue (z);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadScale_FFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadScale", "(FFF)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_loadTranslate_FF;
 #pragma warning disable 0169
 		static Delegate GetLoadTranslate_FFHandler ()
@@ -320,6 +479,24 @@ namespace Android.Support.V8.Renderscript {
 			__this.LoadTranslate (xValue, yValue);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='loadTranslate' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
+		[Register ("loadTranslate", "(FF)V", "GetLoadTranslate_FFHandler")]
+		public virtual unsafe void LoadTranslate (float x, float y)
+		{
+			if (id_loadTranslate_FF == IntPtr.Zero)
+				id_loadTranslate_FF = JNIEnv.GetMethodID (class_ref, "loadTranslate", "(FF)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadTranslate_FF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadTranslate", "(FF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_multiply_Landroid_support_v8_renderscript_Matrix3f_;
 #pragma warning disable 0169
@@ -339,6 +516,23 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='multiply' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Matrix3f']]"
+		[Register ("multiply", "(Landroid/support/v8/renderscript/Matrix3f;)V", "GetMultiply_Landroid_support_v8_renderscript_Matrix3f_Handler")]
+		public virtual unsafe void Multiply (global::Android.Support.V8.Renderscript.Matrix3f rhs)
+		{
+			if (id_multiply_Landroid_support_v8_renderscript_Matrix3f_ == IntPtr.Zero)
+				id_multiply_Landroid_support_v8_renderscript_Matrix3f_ = JNIEnv.GetMethodID (class_ref, "multiply", "(Landroid/support/v8/renderscript/Matrix3f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rhs);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_multiply_Landroid_support_v8_renderscript_Matrix3f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "multiply", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_rotate_F;
 #pragma warning disable 0169
 		static Delegate GetRotate_FHandler ()
@@ -354,6 +548,23 @@ namespace Android.Support.V8.Renderscript {
 			__this.Rotate (rotValue);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='rotate' and count(parameter)=1 and parameter[1][@type='float']]"
+		[Register ("rotate", "(F)V", "GetRotate_FHandler")]
+		public virtual unsafe void Rotate (float rot)
+		{
+			if (id_rotate_F == IntPtr.Zero)
+				id_rotate_F = JNIEnv.GetMethodID (class_ref, "rotate", "(F)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rot);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_rotate_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(F)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_rotate_FFFF;
 #pragma warning disable 0169
@@ -371,6 +582,26 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='rotate' and count(parameter)=4 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
+		[Register ("rotate", "(FFFF)V", "GetRotate_FFFFHandler")]
+		public virtual unsafe void Rotate (float rot, float x, float y, float z)
+		{
+			if (id_rotate_FFFF == IntPtr.Zero)
+				id_rotate_FFFF = JNIEnv.GetMethodID (class_ref, "rotate", "(FFFF)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rot);
+				__args [1] = new JValue (x);
+				__args [2] = new JValue (y);
+				__args [3] = new JValue (z);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_rotate_FFFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(FFFF)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_scale_FF;
 #pragma warning disable 0169
 		static Delegate GetScale_FFHandler ()
@@ -387,6 +618,24 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='scale' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
+		[Register ("scale", "(FF)V", "GetScale_FFHandler")]
+		public virtual unsafe void Scale (float x, float y)
+		{
+			if (id_scale_FF == IntPtr.Zero)
+				id_scale_FF = JNIEnv.GetMethodID (class_ref, "scale", "(FF)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_scale_FF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scale", "(FF)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_scale_FFF;
 #pragma warning disable 0169
 		static Delegate GetScale_FFFHandler ()
@@ -402,6 +651,25 @@ namespace Android.Support.V8.Renderscript {
 			__this.Scale (xValue, yValue, zValue);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='scale' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		[Register ("scale", "(FFF)V", "GetScale_FFFHandler")]
+		public virtual unsafe void Scale (float x, float y, float z)
+		{
+			if (id_scale_FFF == IntPtr.Zero)
+				id_scale_FFF = JNIEnv.GetMethodID (class_ref, "scale", "(FFF)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				__args [2] = new JValue (z);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_scale_FFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scale", "(FFF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_set_IIF;
 #pragma warning disable 0169
@@ -423,6 +691,25 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='set' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='float']]"
+		[Register ("set", "(IIF)V", "GetSet_IIFHandler")]
+		public virtual unsafe void Set (int x, int y, float v)
+		{
+			if (id_set_IIF == IntPtr.Zero)
+				id_set_IIF = JNIEnv.GetMethodID (class_ref, "set", "(IIF)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				__args [2] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_set_IIF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(IIF)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_translate_FF;
 #pragma warning disable 0169
 		static Delegate GetTranslate_FFHandler ()
@@ -438,6 +725,24 @@ namespace Android.Support.V8.Renderscript {
 			__this.Translate (xValue, yValue);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/android/support/v8/renderscript/Matrix3f/method[@name='translate' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
+		[Register ("translate", "(FF)V", "GetTranslate_FFHandler")]
+		public virtual unsafe void Translate (float x, float y)
+		{
+			if (id_translate_FF == IntPtr.Zero)
+				id_translate_FF = JNIEnv.GetMethodID (class_ref, "translate", "(FF)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_translate_FF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "translate", "(FF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_transpose;
 #pragma warning disable 0169

@@ -1,8 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Android.Graphics;
-using Android.OS;
 
 namespace Android.Support.V8.Renderscript {
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']"
@@ -83,6 +81,38 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_ctor_arrayF;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/constructor[@name='Matrix4f' and count(parameter)=1 and parameter[1][@type='float[]']]"
+		[Register (".ctor", "([F)V", "")]
+		public unsafe Matrix4f (float[] dataArray) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_dataArray = JNIEnv.NewArray (dataArray);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dataArray);
+				if (GetType () != typeof (Matrix4f)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "([F)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "([F)V", __args);
+					return;
+				}
+
+				if (id_ctor_arrayF == IntPtr.Zero)
+					id_ctor_arrayF = JNIEnv.GetMethodID (class_ref, "<init>", "([F)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayF, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayF, __args);
+			} finally {
+				if (dataArray != null) {
+					JNIEnv.CopyArray (native_dataArray, dataArray);
+					JNIEnv.DeleteLocalRef (native_dataArray);
+				}
+			}
+		}
 
 		/// <summary>
 		/// Each cb_ field caches the delegate that Java calls back into, so the delegate is built
@@ -109,6 +139,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_get_II;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='get' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("get", "(II)F", "GetGet_IIHandler")]
+		public virtual unsafe float Get (int x, int y)
+		{
+			if (id_get_II == IntPtr.Zero)
+				id_get_II = JNIEnv.GetMethodID (class_ref, "get", "(II)F");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallFloatMethod (Handle, id_get_II, __args);
+				else
+					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(II)F"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getArray;
 #pragma warning disable 0169
@@ -244,6 +291,22 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_load_Landroid_support_v8_renderscript_Matrix3f_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='load' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Matrix3f']]"
+		[Register ("load", "(Landroid/support/v8/renderscript/Matrix3f;)V", "GetLoad_Landroid_support_v8_renderscript_Matrix3f_Handler")]
+		public virtual unsafe void Load (global::Android.Support.V8.Renderscript.Matrix3f src)
+		{
+			if (id_load_Landroid_support_v8_renderscript_Matrix3f_ == IntPtr.Zero)
+				id_load_Landroid_support_v8_renderscript_Matrix3f_ = JNIEnv.GetMethodID (class_ref, "load", "(Landroid/support/v8/renderscript/Matrix3f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (src);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_load_Landroid_support_v8_renderscript_Matrix3f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_load_Landroid_support_v8_renderscript_Matrix4f_;
 #pragma warning disable 0169
@@ -263,6 +326,22 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_load_Landroid_support_v8_renderscript_Matrix4f_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='load' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Matrix4f']]"
+		[Register ("load", "(Landroid/support/v8/renderscript/Matrix4f;)V", "GetLoad_Landroid_support_v8_renderscript_Matrix4f_Handler")]
+		public virtual unsafe void Load (global::Android.Support.V8.Renderscript.Matrix4f src)
+		{
+			if (id_load_Landroid_support_v8_renderscript_Matrix4f_ == IntPtr.Zero)
+				id_load_Landroid_support_v8_renderscript_Matrix4f_ = JNIEnv.GetMethodID (class_ref, "load", "(Landroid/support/v8/renderscript/Matrix4f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (src);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_load_Landroid_support_v8_renderscript_Matrix4f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadFrustum_FFFFFF;
 #pragma warning disable 0169
@@ -284,6 +363,27 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_loadFrustum_FFFFFF;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='loadFrustum' and count(parameter)=6 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float'] and parameter[5][@type='float'] and parameter[6][@type='float']]"
+		[Register ("loadFrustum", "(FFFFFF)V", "GetLoadFrustum_FFFFFFHandler")]
+		public virtual unsafe void LoadFrustum (float l, float r, float b, float t, float n, float f)
+		{
+			if (id_loadFrustum_FFFFFF == IntPtr.Zero)
+				id_loadFrustum_FFFFFF = JNIEnv.GetMethodID (class_ref, "loadFrustum", "(FFFFFF)V");
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (l);
+				__args [1] = new JValue (r);
+				__args [2] = new JValue (b);
+				__args [3] = new JValue (t);
+				__args [4] = new JValue (n);
+				__args [5] = new JValue (f);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadFrustum_FFFFFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadFrustum", "(FFFFFF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadIdentity;
 #pragma warning disable 0169
@@ -343,6 +443,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_loadMultiply_Landroid_support_v8_renderscript_Matrix4f_Landroid_support_v8_renderscript_Matrix4f_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='loadMultiply' and count(parameter)=2 and parameter[1][@type='android.support.v8.renderscript.Matrix4f'] and parameter[2][@type='android.support.v8.renderscript.Matrix4f']]"
+		[Register ("loadMultiply", "(Landroid/support/v8/renderscript/Matrix4f;Landroid/support/v8/renderscript/Matrix4f;)V", "GetLoadMultiply_Landroid_support_v8_renderscript_Matrix4f_Landroid_support_v8_renderscript_Matrix4f_Handler")]
+		public virtual unsafe void LoadMultiply (global::Android.Support.V8.Renderscript.Matrix4f lhs, global::Android.Support.V8.Renderscript.Matrix4f rhs)
+		{
+			if (id_loadMultiply_Landroid_support_v8_renderscript_Matrix4f_Landroid_support_v8_renderscript_Matrix4f_ == IntPtr.Zero)
+				id_loadMultiply_Landroid_support_v8_renderscript_Matrix4f_Landroid_support_v8_renderscript_Matrix4f_ = JNIEnv.GetMethodID (class_ref, "loadMultiply", "(Landroid/support/v8/renderscript/Matrix4f;Landroid/support/v8/renderscript/Matrix4f;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (lhs);
+				__args [1] = new JValue (rhs);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadMultiply_Landroid_support_v8_renderscript_Matrix4f_Landroid_support_v8_renderscript_Matrix4f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadMultiply", "(Landroid/support/v8/renderscript/Matrix4f;Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadOrtho_FFFFFF;
 #pragma warning disable 0169
@@ -364,6 +481,27 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_loadOrtho_FFFFFF;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='loadOrtho' and count(parameter)=6 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float'] and parameter[5][@type='float'] and parameter[6][@type='float']]"
+		[Register ("loadOrtho", "(FFFFFF)V", "GetLoadOrtho_FFFFFFHandler")]
+		public virtual unsafe void LoadOrtho (float l, float r, float b, float t, float n, float f)
+		{
+			if (id_loadOrtho_FFFFFF == IntPtr.Zero)
+				id_loadOrtho_FFFFFF = JNIEnv.GetMethodID (class_ref, "loadOrtho", "(FFFFFF)V");
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (l);
+				__args [1] = new JValue (r);
+				__args [2] = new JValue (b);
+				__args [3] = new JValue (t);
+				__args [4] = new JValue (n);
+				__args [5] = new JValue (f);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadOrtho_FFFFFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadOrtho", "(FFFFFF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadOrthoWindow_II;
 #pragma warning disable 0169
@@ -386,6 +524,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_loadOrthoWindow_II;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='loadOrthoWindow' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("loadOrthoWindow", "(II)V", "GetLoadOrthoWindow_IIHandler")]
+		public virtual unsafe void LoadOrthoWindow (int w, int h)
+		{
+			if (id_loadOrthoWindow_II == IntPtr.Zero)
+				id_loadOrthoWindow_II = JNIEnv.GetMethodID (class_ref, "loadOrthoWindow", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (w);
+				__args [1] = new JValue (h);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadOrthoWindow_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadOrthoWindow", "(II)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadPerspective_FFFF;
 #pragma warning disable 0169
@@ -404,6 +559,25 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_loadPerspective_FFFF;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='loadPerspective' and count(parameter)=4 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
+		[Register ("loadPerspective", "(FFFF)V", "GetLoadPerspective_FFFFHandler")]
+		public virtual unsafe void LoadPerspective (float fovy, float aspect, float near, float far)
+		{
+			if (id_loadPerspective_FFFF == IntPtr.Zero)
+				id_loadPerspective_FFFF = JNIEnv.GetMethodID (class_ref, "loadPerspective", "(FFFF)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (fovy);
+				__args [1] = new JValue (aspect);
+				__args [2] = new JValue (near);
+				__args [3] = new JValue (far);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadPerspective_FFFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadPerspective", "(FFFF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadProjectionNormalized_II;
 #pragma warning disable 0169
@@ -422,6 +596,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_loadProjectionNormalized_II;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='loadProjectionNormalized' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("loadProjectionNormalized", "(II)V", "GetLoadProjectionNormalized_IIHandler")]
+		public virtual unsafe void LoadProjectionNormalized (int w, int h)
+		{
+			if (id_loadProjectionNormalized_II == IntPtr.Zero)
+				id_loadProjectionNormalized_II = JNIEnv.GetMethodID (class_ref, "loadProjectionNormalized", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (w);
+				__args [1] = new JValue (h);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadProjectionNormalized_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadProjectionNormalized", "(II)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadRotate_FFFF;
 #pragma warning disable 0169
@@ -443,6 +634,25 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_loadRotate_FFFF;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='loadRotate' and count(parameter)=4 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
+		[Register ("loadRotate", "(FFFF)V", "GetLoadRotate_FFFFHandler")]
+		public virtual unsafe void LoadRotate (float rot, float x, float y, float z)
+		{
+			if (id_loadRotate_FFFF == IntPtr.Zero)
+				id_loadRotate_FFFF = JNIEnv.GetMethodID (class_ref, "loadRotate", "(FFFF)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rot);
+				__args [1] = new JValue (x);
+				__args [2] = new JValue (y);
+				__args [3] = new JValue (z);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadRotate_FFFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRotate", "(FFFF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadScale_FFF;
 #pragma warning disable 0169
@@ -461,6 +671,24 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_loadScale_FFF;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='loadScale' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		[Register ("loadScale", "(FFF)V", "GetLoadScale_FFFHandler")]
+		public virtual unsafe void LoadScale (float x, float y, float z)
+		{
+			if (id_loadScale_FFF == IntPtr.Zero)
+				id_loadScale_FFF = JNIEnv.GetMethodID (class_ref, "loadScale", "(FFF)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				__args [2] = new JValue (z);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadScale_FFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadScale", "(FFF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loadTranslate_FFF;
 #pragma warning disable 0169
@@ -479,6 +707,24 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_loadTranslate_FFF;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='loadTranslate' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		[Register ("loadTranslate", "(FFF)V", "GetLoadTranslate_FFFHandler")]
+		public virtual unsafe void LoadTranslate (float x, float y, float z)
+		{
+			if (id_loadTranslate_FFF == IntPtr.Zero)
+				id_loadTranslate_FFF = JNIEnv.GetMethodID (class_ref, "loadTranslate", "(FFF)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				__args [2] = new JValue (z);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadTranslate_FFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadTranslate", "(FFF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_multiply_Landroid_support_v8_renderscript_Matrix4f_;
 #pragma warning disable 0169
@@ -501,6 +747,22 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_multiply_Landroid_support_v8_renderscript_Matrix4f_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='multiply' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Matrix4f']]"
+		[Register ("multiply", "(Landroid/support/v8/renderscript/Matrix4f;)V", "GetMultiply_Landroid_support_v8_renderscript_Matrix4f_Handler")]
+		public virtual unsafe void Multiply (global::Android.Support.V8.Renderscript.Matrix4f rhs)
+		{
+			if (id_multiply_Landroid_support_v8_renderscript_Matrix4f_ == IntPtr.Zero)
+				id_multiply_Landroid_support_v8_renderscript_Matrix4f_ = JNIEnv.GetMethodID (class_ref, "multiply", "(Landroid/support/v8/renderscript/Matrix4f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rhs);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_multiply_Landroid_support_v8_renderscript_Matrix4f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "multiply", "(Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_rotate_FFFF;
 #pragma warning disable 0169
@@ -519,6 +781,25 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_rotate_FFFF;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='rotate' and count(parameter)=4 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
+		[Register ("rotate", "(FFFF)V", "GetRotate_FFFFHandler")]
+		public virtual unsafe void Rotate (float rot, float x, float y, float z)
+		{
+			if (id_rotate_FFFF == IntPtr.Zero)
+				id_rotate_FFFF = JNIEnv.GetMethodID (class_ref, "rotate", "(FFFF)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rot);
+				__args [1] = new JValue (x);
+				__args [2] = new JValue (y);
+				__args [3] = new JValue (z);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_rotate_FFFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(FFFF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_scale_FFF;
 #pragma warning disable 0169
@@ -537,6 +818,24 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_scale_FFF;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='scale' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		[Register ("scale", "(FFF)V", "GetScale_FFFHandler")]
+		public virtual unsafe void Scale (float x, float y, float z)
+		{
+			if (id_scale_FFF == IntPtr.Zero)
+				id_scale_FFF = JNIEnv.GetMethodID (class_ref, "scale", "(FFF)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				__args [2] = new JValue (z);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_scale_FFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scale", "(FFF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_set_IIF;
 #pragma warning disable 0169
@@ -558,6 +857,24 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_set_IIF;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='set' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='float']]"
+		[Register ("set", "(IIF)V", "GetSet_IIFHandler")]
+		public virtual unsafe void Set (int x, int y, float v)
+		{
+			if (id_set_IIF == IntPtr.Zero)
+				id_set_IIF = JNIEnv.GetMethodID (class_ref, "set", "(IIF)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				__args [2] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_set_IIF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(IIF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_translate_FFF;
 #pragma warning disable 0169
@@ -576,6 +893,24 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_translate_FFF;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']/method[@name='translate' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		[Register ("translate", "(FFF)V", "GetTranslate_FFFHandler")]
+		public virtual unsafe void Translate (float x, float y, float z)
+		{
+			if (id_translate_FFF == IntPtr.Zero)
+				id_translate_FFF = JNIEnv.GetMethodID (class_ref, "translate", "(FFF)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (x);
+				__args [1] = new JValue (y);
+				__args [2] = new JValue (z);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_translate_FFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "translate", "(FFF)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_transpose;
 #pragma warning disable 0169
