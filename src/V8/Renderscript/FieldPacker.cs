@@ -48,6 +48,67 @@ namespace Android.Support.V8.Renderscript
 		static IntPtr id_ctor_I;
 		static IntPtr id_ctor_arrayB;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/constructor[@name='FieldPacker' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register (".ctor", "(I)V", "")]
+		public unsafe FieldPacker (int len) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (len);
+				if (GetType () != typeof (FieldPacker)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(I)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(I)V", __args);
+					return;
+				}
+
+				if (id_ctor_I == IntPtr.Zero)
+					id_ctor_I = JNIEnv.GetMethodID (class_ref, "<init>", "(I)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_I, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_I, __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/constructor[@name='FieldPacker' and count(parameter)=1 and parameter[1][@type='byte[]']]"
+		[Register (".ctor", "([B)V", "")]
+		public unsafe FieldPacker (byte[] data) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_data);
+				if (GetType () != typeof (FieldPacker)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "([B)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "([B)V", __args);
+					return;
+				}
+
+				if (id_ctor_arrayB == IntPtr.Zero)
+					id_ctor_arrayB = JNIEnv.GetMethodID (class_ref, "<init>", "([B)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayB, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayB, __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
+
 		static Delegate cb_getPos;
 		static IntPtr id_getPos;
 
@@ -150,6 +211,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddBoolean (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addBoolean' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("addBoolean", "(Z)V", "GetAddBoolean_ZHandler")]
+		public virtual unsafe void AddBoolean (bool v)
+		{
+			if (id_addBoolean_Z == IntPtr.Zero)
+				id_addBoolean_Z = JNIEnv.GetMethodID (class_ref, "addBoolean", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addBoolean_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addBoolean", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addF32(Float2). It stays referenced for as long as the type is
 		/// loaded.
@@ -181,6 +259,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddF32 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addF32' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Float2']]"
+		[Register ("addF32", "(Landroid/support/v8/renderscript/Float2;)V", "GetAddF32_Landroid_support_v8_renderscript_Float2_Handler")]
+		public virtual unsafe void AddF32 (global::Android.Support.V8.Renderscript.Float2 v)
+		{
+			if (id_addF32_Landroid_support_v8_renderscript_Float2_ == IntPtr.Zero)
+				id_addF32_Landroid_support_v8_renderscript_Float2_ = JNIEnv.GetMethodID (class_ref, "addF32", "(Landroid/support/v8/renderscript/Float2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addF32_Landroid_support_v8_renderscript_Float2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF32", "(Landroid/support/v8/renderscript/Float2;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addF32(Float3).
 		/// </summary>
@@ -204,6 +299,23 @@ namespace Android.Support.V8.Renderscript
 			// Borrowed argument reference. A null handle yields null.
 			global::Android.Support.V8.Renderscript.Float3 vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Float3> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddF32 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addF32' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Float3']]"
+		[Register ("addF32", "(Landroid/support/v8/renderscript/Float3;)V", "GetAddF32_Landroid_support_v8_renderscript_Float3_Handler")]
+		public virtual unsafe void AddF32 (global::Android.Support.V8.Renderscript.Float3 v)
+		{
+			if (id_addF32_Landroid_support_v8_renderscript_Float3_ == IntPtr.Zero)
+				id_addF32_Landroid_support_v8_renderscript_Float3_ = JNIEnv.GetMethodID (class_ref, "addF32", "(Landroid/support/v8/renderscript/Float3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addF32_Landroid_support_v8_renderscript_Float3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF32", "(Landroid/support/v8/renderscript/Float3;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -231,6 +343,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddF32 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addF32' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Float4']]"
+		[Register ("addF32", "(Landroid/support/v8/renderscript/Float4;)V", "GetAddF32_Landroid_support_v8_renderscript_Float4_Handler")]
+		public virtual unsafe void AddF32 (global::Android.Support.V8.Renderscript.Float4 v)
+		{
+			if (id_addF32_Landroid_support_v8_renderscript_Float4_ == IntPtr.Zero)
+				id_addF32_Landroid_support_v8_renderscript_Float4_ = JNIEnv.GetMethodID (class_ref, "addF32", "(Landroid/support/v8/renderscript/Float4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addF32_Landroid_support_v8_renderscript_Float4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF32", "(Landroid/support/v8/renderscript/Float4;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for the scalar addF32(float).
 		/// </summary>
@@ -252,6 +381,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddF32 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addF32' and count(parameter)=1 and parameter[1][@type='float']]"
+		[Register ("addF32", "(F)V", "GetAddF32_FHandler")]
+		public virtual unsafe void AddF32 (float v)
+		{
+			if (id_addF32_F == IntPtr.Zero)
+				id_addF32_F = JNIEnv.GetMethodID (class_ref, "addF32", "(F)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addF32_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF32", "(F)V"), __args);
+			} finally {
+			}
 		}
 		
 		/// <summary>
@@ -288,6 +434,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddF64 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addF64' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Double2']]"
+		[Register ("addF64", "(Landroid/support/v8/renderscript/Double2;)V", "GetAddF64_Landroid_support_v8_renderscript_Double2_Handler")]
+		public virtual unsafe void AddF64 (global::Android.Support.V8.Renderscript.Double2 v)
+		{
+			if (id_addF64_Landroid_support_v8_renderscript_Double2_ == IntPtr.Zero)
+				id_addF64_Landroid_support_v8_renderscript_Double2_ = JNIEnv.GetMethodID (class_ref, "addF64", "(Landroid/support/v8/renderscript/Double2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addF64_Landroid_support_v8_renderscript_Double2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF64", "(Landroid/support/v8/renderscript/Double2;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addF64(Double3).
 		/// </summary>
@@ -310,6 +473,23 @@ namespace Android.Support.V8.Renderscript
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V8.Renderscript.Double3 vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Double3> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddF64 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addF64' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Double3']]"
+		[Register ("addF64", "(Landroid/support/v8/renderscript/Double3;)V", "GetAddF64_Landroid_support_v8_renderscript_Double3_Handler")]
+		public virtual unsafe void AddF64 (global::Android.Support.V8.Renderscript.Double3 v)
+		{
+			if (id_addF64_Landroid_support_v8_renderscript_Double3_ == IntPtr.Zero)
+				id_addF64_Landroid_support_v8_renderscript_Double3_ = JNIEnv.GetMethodID (class_ref, "addF64", "(Landroid/support/v8/renderscript/Double3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addF64_Landroid_support_v8_renderscript_Double3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF64", "(Landroid/support/v8/renderscript/Double3;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -336,6 +516,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddF64 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addF64' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Double4']]"
+		[Register ("addF64", "(Landroid/support/v8/renderscript/Double4;)V", "GetAddF64_Landroid_support_v8_renderscript_Double4_Handler")]
+		public virtual unsafe void AddF64 (global::Android.Support.V8.Renderscript.Double4 v)
+		{
+			if (id_addF64_Landroid_support_v8_renderscript_Double4_ == IntPtr.Zero)
+				id_addF64_Landroid_support_v8_renderscript_Double4_ = JNIEnv.GetMethodID (class_ref, "addF64", "(Landroid/support/v8/renderscript/Double4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addF64_Landroid_support_v8_renderscript_Double4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF64", "(Landroid/support/v8/renderscript/Double4;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for the scalar addF64(double).
 		/// </summary>
@@ -354,6 +551,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddF64 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addF64' and count(parameter)=1 and parameter[1][@type='double']]"
+		[Register ("addF64", "(D)V", "GetAddF64_DHandler")]
+		public virtual unsafe void AddF64 (double v)
+		{
+			if (id_addF64_D == IntPtr.Zero)
+				id_addF64_D = JNIEnv.GetMethodID (class_ref, "addF64", "(D)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addF64_D, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF64", "(D)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -386,6 +600,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddI16 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI16' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Short2']]"
+		[Register ("addI16", "(Landroid/support/v8/renderscript/Short2;)V", "GetAddI16_Landroid_support_v8_renderscript_Short2_Handler")]
+		public virtual unsafe void AddI16 (global::Android.Support.V8.Renderscript.Short2 v)
+		{
+			if (id_addI16_Landroid_support_v8_renderscript_Short2_ == IntPtr.Zero)
+				id_addI16_Landroid_support_v8_renderscript_Short2_ = JNIEnv.GetMethodID (class_ref, "addI16", "(Landroid/support/v8/renderscript/Short2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI16_Landroid_support_v8_renderscript_Short2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI16", "(Landroid/support/v8/renderscript/Short2;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addI16(Short3).
 		/// </summary>
@@ -405,6 +636,23 @@ namespace Android.Support.V8.Renderscript
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V8.Renderscript.Short3 vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Short3> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddI16 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI16' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Short3']]"
+		[Register ("addI16", "(Landroid/support/v8/renderscript/Short3;)V", "GetAddI16_Landroid_support_v8_renderscript_Short3_Handler")]
+		public virtual unsafe void AddI16 (global::Android.Support.V8.Renderscript.Short3 v)
+		{
+			if (id_addI16_Landroid_support_v8_renderscript_Short3_ == IntPtr.Zero)
+				id_addI16_Landroid_support_v8_renderscript_Short3_ = JNIEnv.GetMethodID (class_ref, "addI16", "(Landroid/support/v8/renderscript/Short3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI16_Landroid_support_v8_renderscript_Short3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI16", "(Landroid/support/v8/renderscript/Short3;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -428,6 +676,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddI16 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI16' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Short4']]"
+		[Register ("addI16", "(Landroid/support/v8/renderscript/Short4;)V", "GetAddI16_Landroid_support_v8_renderscript_Short4_Handler")]
+		public virtual unsafe void AddI16 (global::Android.Support.V8.Renderscript.Short4 v)
+		{
+			if (id_addI16_Landroid_support_v8_renderscript_Short4_ == IntPtr.Zero)
+				id_addI16_Landroid_support_v8_renderscript_Short4_ = JNIEnv.GetMethodID (class_ref, "addI16", "(Landroid/support/v8/renderscript/Short4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI16_Landroid_support_v8_renderscript_Short4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI16", "(Landroid/support/v8/renderscript/Short4;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for the scalar addI16(short).
 		/// </summary>
@@ -446,6 +711,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddI16 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI16' and count(parameter)=1 and parameter[1][@type='short']]"
+		[Register ("addI16", "(S)V", "GetAddI16_SHandler")]
+		public virtual unsafe void AddI16 (short v)
+		{
+			if (id_addI16_S == IntPtr.Zero)
+				id_addI16_S = JNIEnv.GetMethodID (class_ref, "addI16", "(S)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI16_S, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI16", "(S)V"), __args);
+			} finally {
+			}
 		}
 		
 		/// <summary>
@@ -477,6 +759,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddI32 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI32' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Int2']]"
+		[Register ("addI32", "(Landroid/support/v8/renderscript/Int2;)V", "GetAddI32_Landroid_support_v8_renderscript_Int2_Handler")]
+		public virtual unsafe void AddI32 (global::Android.Support.V8.Renderscript.Int2 v)
+		{
+			if (id_addI32_Landroid_support_v8_renderscript_Int2_ == IntPtr.Zero)
+				id_addI32_Landroid_support_v8_renderscript_Int2_ = JNIEnv.GetMethodID (class_ref, "addI32", "(Landroid/support/v8/renderscript/Int2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI32_Landroid_support_v8_renderscript_Int2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI32", "(Landroid/support/v8/renderscript/Int2;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addI32(Int3).
 		/// </summary>
@@ -496,6 +795,23 @@ namespace Android.Support.V8.Renderscript
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V8.Renderscript.Int3 vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Int3> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddI32 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI32' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Int3']]"
+		[Register ("addI32", "(Landroid/support/v8/renderscript/Int3;)V", "GetAddI32_Landroid_support_v8_renderscript_Int3_Handler")]
+		public virtual unsafe void AddI32 (global::Android.Support.V8.Renderscript.Int3 v)
+		{
+			if (id_addI32_Landroid_support_v8_renderscript_Int3_ == IntPtr.Zero)
+				id_addI32_Landroid_support_v8_renderscript_Int3_ = JNIEnv.GetMethodID (class_ref, "addI32", "(Landroid/support/v8/renderscript/Int3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI32_Landroid_support_v8_renderscript_Int3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI32", "(Landroid/support/v8/renderscript/Int3;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -519,6 +835,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddI32 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI32' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Int4']]"
+		[Register ("addI32", "(Landroid/support/v8/renderscript/Int4;)V", "GetAddI32_Landroid_support_v8_renderscript_Int4_Handler")]
+		public virtual unsafe void AddI32 (global::Android.Support.V8.Renderscript.Int4 v)
+		{
+			if (id_addI32_Landroid_support_v8_renderscript_Int4_ == IntPtr.Zero)
+				id_addI32_Landroid_support_v8_renderscript_Int4_ = JNIEnv.GetMethodID (class_ref, "addI32", "(Landroid/support/v8/renderscript/Int4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI32_Landroid_support_v8_renderscript_Int4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI32", "(Landroid/support/v8/renderscript/Int4;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for the scalar addI32(int).
 		/// </summary>
@@ -537,6 +870,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddI32 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI32' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("addI32", "(I)V", "GetAddI32_IHandler")]
+		public virtual unsafe void AddI32 (int v)
+		{
+			if (id_addI32_I == IntPtr.Zero)
+				id_addI32_I = JNIEnv.GetMethodID (class_ref, "addI32", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI32_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI32", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -568,6 +918,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddI64 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI64' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Long2']]"
+		[Register ("addI64", "(Landroid/support/v8/renderscript/Long2;)V", "GetAddI64_Landroid_support_v8_renderscript_Long2_Handler")]
+		public virtual unsafe void AddI64 (global::Android.Support.V8.Renderscript.Long2 v)
+		{
+			if (id_addI64_Landroid_support_v8_renderscript_Long2_ == IntPtr.Zero)
+				id_addI64_Landroid_support_v8_renderscript_Long2_ = JNIEnv.GetMethodID (class_ref, "addI64", "(Landroid/support/v8/renderscript/Long2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI64_Landroid_support_v8_renderscript_Long2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI64", "(Landroid/support/v8/renderscript/Long2;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addI64(Long3).
 		/// </summary>
@@ -587,6 +954,23 @@ namespace Android.Support.V8.Renderscript
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V8.Renderscript.Long3 vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Long3> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddI64 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI64' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Long3']]"
+		[Register ("addI64", "(Landroid/support/v8/renderscript/Long3;)V", "GetAddI64_Landroid_support_v8_renderscript_Long3_Handler")]
+		public virtual unsafe void AddI64 (global::Android.Support.V8.Renderscript.Long3 v)
+		{
+			if (id_addI64_Landroid_support_v8_renderscript_Long3_ == IntPtr.Zero)
+				id_addI64_Landroid_support_v8_renderscript_Long3_ = JNIEnv.GetMethodID (class_ref, "addI64", "(Landroid/support/v8/renderscript/Long3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI64_Landroid_support_v8_renderscript_Long3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI64", "(Landroid/support/v8/renderscript/Long3;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -610,6 +994,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddI64 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI64' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Long4']]"
+		[Register ("addI64", "(Landroid/support/v8/renderscript/Long4;)V", "GetAddI64_Landroid_support_v8_renderscript_Long4_Handler")]
+		public virtual unsafe void AddI64 (global::Android.Support.V8.Renderscript.Long4 v)
+		{
+			if (id_addI64_Landroid_support_v8_renderscript_Long4_ == IntPtr.Zero)
+				id_addI64_Landroid_support_v8_renderscript_Long4_ = JNIEnv.GetMethodID (class_ref, "addI64", "(Landroid/support/v8/renderscript/Long4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI64_Landroid_support_v8_renderscript_Long4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI64", "(Landroid/support/v8/renderscript/Long4;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for the scalar addI64(long).
 		/// </summary>
@@ -628,6 +1029,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddI64 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI64' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("addI64", "(J)V", "GetAddI64_JHandler")]
+		public virtual unsafe void AddI64 (long v)
+		{
+			if (id_addI64_J == IntPtr.Zero)
+				id_addI64_J = JNIEnv.GetMethodID (class_ref, "addI64", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI64_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI64", "(J)V"), __args);
+			} finally {
+			}
 		}
 		
 		/// <summary>
@@ -663,6 +1081,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddI8 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI8' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Byte2']]"
+		[Register ("addI8", "(Landroid/support/v8/renderscript/Byte2;)V", "GetAddI8_Landroid_support_v8_renderscript_Byte2_Handler")]
+		public virtual unsafe void AddI8 (global::Android.Support.V8.Renderscript.Byte2 v)
+		{
+			if (id_addI8_Landroid_support_v8_renderscript_Byte2_ == IntPtr.Zero)
+				id_addI8_Landroid_support_v8_renderscript_Byte2_ = JNIEnv.GetMethodID (class_ref, "addI8", "(Landroid/support/v8/renderscript/Byte2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI8_Landroid_support_v8_renderscript_Byte2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI8", "(Landroid/support/v8/renderscript/Byte2;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addI8(Byte3).
 		/// </summary>
@@ -682,6 +1117,23 @@ namespace Android.Support.V8.Renderscript
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V8.Renderscript.Byte3 vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Byte3> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddI8 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI8' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Byte3']]"
+		[Register ("addI8", "(Landroid/support/v8/renderscript/Byte3;)V", "GetAddI8_Landroid_support_v8_renderscript_Byte3_Handler")]
+		public virtual unsafe void AddI8 (global::Android.Support.V8.Renderscript.Byte3 v)
+		{
+			if (id_addI8_Landroid_support_v8_renderscript_Byte3_ == IntPtr.Zero)
+				id_addI8_Landroid_support_v8_renderscript_Byte3_ = JNIEnv.GetMethodID (class_ref, "addI8", "(Landroid/support/v8/renderscript/Byte3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI8_Landroid_support_v8_renderscript_Byte3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI8", "(Landroid/support/v8/renderscript/Byte3;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -705,6 +1157,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddI8 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI8' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Byte4']]"
+		[Register ("addI8", "(Landroid/support/v8/renderscript/Byte4;)V", "GetAddI8_Landroid_support_v8_renderscript_Byte4_Handler")]
+		public virtual unsafe void AddI8 (global::Android.Support.V8.Renderscript.Byte4 v)
+		{
+			if (id_addI8_Landroid_support_v8_renderscript_Byte4_ == IntPtr.Zero)
+				id_addI8_Landroid_support_v8_renderscript_Byte4_ = JNIEnv.GetMethodID (class_ref, "addI8", "(Landroid/support/v8/renderscript/Byte4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI8_Landroid_support_v8_renderscript_Byte4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI8", "(Landroid/support/v8/renderscript/Byte4;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for the scalar addI8. The delegate type uses sbyte to match the signed
 		/// Java byte.
@@ -724,6 +1193,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddI8 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addI8' and count(parameter)=1 and parameter[1][@type='byte']]"
+		[Register ("addI8", "(B)V", "GetAddI8_BHandler")]
+		public virtual unsafe void AddI8 (sbyte v)
+		{
+			if (id_addI8_B == IntPtr.Zero)
+				id_addI8_B = JNIEnv.GetMethodID (class_ref, "addI8", "(B)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addI8_B, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI8", "(B)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -754,6 +1240,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddMatrix (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addMatrix' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Matrix2f']]"
+		[Register ("addMatrix", "(Landroid/support/v8/renderscript/Matrix2f;)V", "GetAddMatrix_Landroid_support_v8_renderscript_Matrix2f_Handler")]
+		public virtual unsafe void AddMatrix (global::Android.Support.V8.Renderscript.Matrix2f v)
+		{
+			if (id_addMatrix_Landroid_support_v8_renderscript_Matrix2f_ == IntPtr.Zero)
+				id_addMatrix_Landroid_support_v8_renderscript_Matrix2f_ = JNIEnv.GetMethodID (class_ref, "addMatrix", "(Landroid/support/v8/renderscript/Matrix2f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addMatrix_Landroid_support_v8_renderscript_Matrix2f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addMatrix", "(Landroid/support/v8/renderscript/Matrix2f;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addMatrix(Matrix3f).
 		/// </summary>
@@ -775,6 +1278,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddMatrix (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addMatrix' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Matrix3f']]"
+		[Register ("addMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V", "GetAddMatrix_Landroid_support_v8_renderscript_Matrix3f_Handler")]
+		public virtual unsafe void AddMatrix (global::Android.Support.V8.Renderscript.Matrix3f v)
+		{
+			if (id_addMatrix_Landroid_support_v8_renderscript_Matrix3f_ == IntPtr.Zero)
+				id_addMatrix_Landroid_support_v8_renderscript_Matrix3f_ = JNIEnv.GetMethodID (class_ref, "addMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addMatrix_Landroid_support_v8_renderscript_Matrix3f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addMatrix(Matrix4f).
 		/// </summary>
@@ -794,6 +1314,23 @@ namespace Android.Support.V8.Renderscript
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V8.Renderscript.Matrix4f vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Matrix4f> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddMatrix (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addMatrix' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Matrix4f']]"
+		[Register ("addMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V", "GetAddMatrix_Landroid_support_v8_renderscript_Matrix4f_Handler")]
+		public virtual unsafe void AddMatrix (global::Android.Support.V8.Renderscript.Matrix4f v)
+		{
+			if (id_addMatrix_Landroid_support_v8_renderscript_Matrix4f_ == IntPtr.Zero)
+				id_addMatrix_Landroid_support_v8_renderscript_Matrix4f_ = JNIEnv.GetMethodID (class_ref, "addMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addMatrix_Landroid_support_v8_renderscript_Matrix4f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
+			} finally {
+			}
 		}
 		/// <summary>
 		/// Method ID for addObj, which takes a BaseObj reference, not a numeric value.
@@ -820,6 +1357,23 @@ namespace Android.Support.V8.Renderscript
 			// A null handle yields a null BaseObj, and that null is passed to AddObj as is.
 			global::Android.Support.V8.Renderscript.BaseObj objValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.BaseObj> (native_objValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddObj (objValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addObj' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.BaseObj']]"
+		[Register ("addObj", "(Landroid/support/v8/renderscript/BaseObj;)V", "GetAddObj_Landroid_support_v8_renderscript_BaseObj_Handler")]
+		public virtual unsafe void AddObj (global::Android.Support.V8.Renderscript.BaseObj obj)
+		{
+			if (id_addObj_Landroid_support_v8_renderscript_BaseObj_ == IntPtr.Zero)
+				id_addObj_Landroid_support_v8_renderscript_BaseObj_ = JNIEnv.GetMethodID (class_ref, "addObj", "(Landroid/support/v8/renderscript/BaseObj;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (obj);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addObj_Landroid_support_v8_renderscript_BaseObj_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addObj", "(Landroid/support/v8/renderscript/BaseObj;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -856,6 +1410,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddU16 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU16' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Int2']]"
+		[Register ("addU16", "(Landroid/support/v8/renderscript/Int2;)V", "GetAddU16_Landroid_support_v8_renderscript_Int2_Handler")]
+		public virtual unsafe void AddU16 (global::Android.Support.V8.Renderscript.Int2 v)
+		{
+			if (id_addU16_Landroid_support_v8_renderscript_Int2_ == IntPtr.Zero)
+				id_addU16_Landroid_support_v8_renderscript_Int2_ = JNIEnv.GetMethodID (class_ref, "addU16", "(Landroid/support/v8/renderscript/Int2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU16_Landroid_support_v8_renderscript_Int2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU16", "(Landroid/support/v8/renderscript/Int2;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addU16(Int3).
 		/// </summary>
@@ -875,6 +1446,23 @@ namespace Android.Support.V8.Renderscript
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V8.Renderscript.Int3 vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Int3> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddU16 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU16' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Int3']]"
+		[Register ("addU16", "(Landroid/support/v8/renderscript/Int3;)V", "GetAddU16_Landroid_support_v8_renderscript_Int3_Handler")]
+		public virtual unsafe void AddU16 (global::Android.Support.V8.Renderscript.Int3 v)
+		{
+			if (id_addU16_Landroid_support_v8_renderscript_Int3_ == IntPtr.Zero)
+				id_addU16_Landroid_support_v8_renderscript_Int3_ = JNIEnv.GetMethodID (class_ref, "addU16", "(Landroid/support/v8/renderscript/Int3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU16_Landroid_support_v8_renderscript_Int3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU16", "(Landroid/support/v8/renderscript/Int3;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -898,6 +1486,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddU16 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU16' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Int4']]"
+		[Register ("addU16", "(Landroid/support/v8/renderscript/Int4;)V", "GetAddU16_Landroid_support_v8_renderscript_Int4_Handler")]
+		public virtual unsafe void AddU16 (global::Android.Support.V8.Renderscript.Int4 v)
+		{
+			if (id_addU16_Landroid_support_v8_renderscript_Int4_ == IntPtr.Zero)
+				id_addU16_Landroid_support_v8_renderscript_Int4_ = JNIEnv.GetMethodID (class_ref, "addU16", "(Landroid/support/v8/renderscript/Int4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU16_Landroid_support_v8_renderscript_Int4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU16", "(Landroid/support/v8/renderscript/Int4;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for the scalar addU16(int).
 		/// </summary>
@@ -916,6 +1521,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddU16 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU16' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("addU16", "(I)V", "GetAddU16_IHandler")]
+		public virtual unsafe void AddU16 (int v)
+		{
+			if (id_addU16_I == IntPtr.Zero)
+				id_addU16_I = JNIEnv.GetMethodID (class_ref, "addU16", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU16_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU16", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -951,6 +1573,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddU32 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU32' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Long2']]"
+		[Register ("addU32", "(Landroid/support/v8/renderscript/Long2;)V", "GetAddU32_Landroid_support_v8_renderscript_Long2_Handler")]
+		public virtual unsafe void AddU32 (global::Android.Support.V8.Renderscript.Long2 v)
+		{
+			if (id_addU32_Landroid_support_v8_renderscript_Long2_ == IntPtr.Zero)
+				id_addU32_Landroid_support_v8_renderscript_Long2_ = JNIEnv.GetMethodID (class_ref, "addU32", "(Landroid/support/v8/renderscript/Long2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU32_Landroid_support_v8_renderscript_Long2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU32", "(Landroid/support/v8/renderscript/Long2;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addU32(Long3).
 		/// </summary>
@@ -970,6 +1609,23 @@ namespace Android.Support.V8.Renderscript
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V8.Renderscript.Long3 vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Long3> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddU32 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU32' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Long3']]"
+		[Register ("addU32", "(Landroid/support/v8/renderscript/Long3;)V", "GetAddU32_Landroid_support_v8_renderscript_Long3_Handler")]
+		public virtual unsafe void AddU32 (global::Android.Support.V8.Renderscript.Long3 v)
+		{
+			if (id_addU32_Landroid_support_v8_renderscript_Long3_ == IntPtr.Zero)
+				id_addU32_Landroid_support_v8_renderscript_Long3_ = JNIEnv.GetMethodID (class_ref, "addU32", "(Landroid/support/v8/renderscript/Long3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU32_Landroid_support_v8_renderscript_Long3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU32", "(Landroid/support/v8/renderscript/Long3;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -993,6 +1649,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddU32 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU32' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Long4']]"
+		[Register ("addU32", "(Landroid/support/v8/renderscript/Long4;)V", "GetAddU32_Landroid_support_v8_renderscript_Long4_Handler")]
+		public virtual unsafe void AddU32 (global::Android.Support.V8.Renderscript.Long4 v)
+		{
+			if (id_addU32_Landroid_support_v8_renderscript_Long4_ == IntPtr.Zero)
+				id_addU32_Landroid_support_v8_renderscript_Long4_ = JNIEnv.GetMethodID (class_ref, "addU32", "(Landroid/support/v8/renderscript/Long4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU32_Landroid_support_v8_renderscript_Long4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU32", "(Landroid/support/v8/renderscript/Long4;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for the scalar addU32(long).
 		/// </summary>
@@ -1011,6 +1684,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddU32 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU32' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("addU32", "(J)V", "GetAddU32_JHandler")]
+		public virtual unsafe void AddU32 (long v)
+		{
+			if (id_addU32_J == IntPtr.Zero)
+				id_addU32_J = JNIEnv.GetMethodID (class_ref, "addU32", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU32_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU32", "(J)V"), __args);
+			} finally {
+			}
 		}
 		
 		/// <summary>
@@ -1047,6 +1737,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddU64 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU64' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Long2']]"
+		[Register ("addU64", "(Landroid/support/v8/renderscript/Long2;)V", "GetAddU64_Landroid_support_v8_renderscript_Long2_Handler")]
+		public virtual unsafe void AddU64 (global::Android.Support.V8.Renderscript.Long2 v)
+		{
+			if (id_addU64_Landroid_support_v8_renderscript_Long2_ == IntPtr.Zero)
+				id_addU64_Landroid_support_v8_renderscript_Long2_ = JNIEnv.GetMethodID (class_ref, "addU64", "(Landroid/support/v8/renderscript/Long2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU64_Landroid_support_v8_renderscript_Long2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU64", "(Landroid/support/v8/renderscript/Long2;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addU64(Long3).
 		/// </summary>
@@ -1066,6 +1773,23 @@ namespace Android.Support.V8.Renderscript
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V8.Renderscript.Long3 vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Long3> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddU64 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU64' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Long3']]"
+		[Register ("addU64", "(Landroid/support/v8/renderscript/Long3;)V", "GetAddU64_Landroid_support_v8_renderscript_Long3_Handler")]
+		public virtual unsafe void AddU64 (global::Android.Support.V8.Renderscript.Long3 v)
+		{
+			if (id_addU64_Landroid_support_v8_renderscript_Long3_ == IntPtr.Zero)
+				id_addU64_Landroid_support_v8_renderscript_Long3_ = JNIEnv.GetMethodID (class_ref, "addU64", "(Landroid/support/v8/renderscript/Long3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU64_Landroid_support_v8_renderscript_Long3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU64", "(Landroid/support/v8/renderscript/Long3;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -1089,6 +1813,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddU64 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU64' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Long4']]"
+		[Register ("addU64", "(Landroid/support/v8/renderscript/Long4;)V", "GetAddU64_Landroid_support_v8_renderscript_Long4_Handler")]
+		public virtual unsafe void AddU64 (global::Android.Support.V8.Renderscript.Long4 v)
+		{
+			if (id_addU64_Landroid_support_v8_renderscript_Long4_ == IntPtr.Zero)
+				id_addU64_Landroid_support_v8_renderscript_Long4_ = JNIEnv.GetMethodID (class_ref, "addU64", "(Landroid/support/v8/renderscript/Long4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU64_Landroid_support_v8_renderscript_Long4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU64", "(Landroid/support/v8/renderscript/Long4;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for the scalar addU64(long).
 		/// </summary>
@@ -1107,6 +1848,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddU64 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU64' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("addU64", "(J)V", "GetAddU64_JHandler")]
+		public virtual unsafe void AddU64 (long v)
+		{
+			if (id_addU64_J == IntPtr.Zero)
+				id_addU64_J = JNIEnv.GetMethodID (class_ref, "addU64", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU64_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU64", "(J)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -1143,6 +1901,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddU8 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU8' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Short2']]"
+		[Register ("addU8", "(Landroid/support/v8/renderscript/Short2;)V", "GetAddU8_Landroid_support_v8_renderscript_Short2_Handler")]
+		public virtual unsafe void AddU8 (global::Android.Support.V8.Renderscript.Short2 v)
+		{
+			if (id_addU8_Landroid_support_v8_renderscript_Short2_ == IntPtr.Zero)
+				id_addU8_Landroid_support_v8_renderscript_Short2_ = JNIEnv.GetMethodID (class_ref, "addU8", "(Landroid/support/v8/renderscript/Short2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU8_Landroid_support_v8_renderscript_Short2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU8", "(Landroid/support/v8/renderscript/Short2;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for addU8(Short3).
 		/// </summary>
@@ -1162,6 +1937,23 @@ namespace Android.Support.V8.Renderscript
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V8.Renderscript.Short3 vValue = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Short3> (native_vValue, JniHandleOwnership.DoNotTransfer);
 			__this.AddU8 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU8' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Short3']]"
+		[Register ("addU8", "(Landroid/support/v8/renderscript/Short3;)V", "GetAddU8_Landroid_support_v8_renderscript_Short3_Handler")]
+		public virtual unsafe void AddU8 (global::Android.Support.V8.Renderscript.Short3 v)
+		{
+			if (id_addU8_Landroid_support_v8_renderscript_Short3_ == IntPtr.Zero)
+				id_addU8_Landroid_support_v8_renderscript_Short3_ = JNIEnv.GetMethodID (class_ref, "addU8", "(Landroid/support/v8/renderscript/Short3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU8_Landroid_support_v8_renderscript_Short3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU8", "(Landroid/support/v8/renderscript/Short3;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -1185,6 +1977,23 @@ namespace Android.Support.V8.Renderscript
 			__this.AddU8 (vValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU8' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Short4']]"
+		[Register ("addU8", "(Landroid/support/v8/renderscript/Short4;)V", "GetAddU8_Landroid_support_v8_renderscript_Short4_Handler")]
+		public virtual unsafe void AddU8 (global::Android.Support.V8.Renderscript.Short4 v)
+		{
+			if (id_addU8_Landroid_support_v8_renderscript_Short4_ == IntPtr.Zero)
+				id_addU8_Landroid_support_v8_renderscript_Short4_ = JNIEnv.GetMethodID (class_ref, "addU8", "(Landroid/support/v8/renderscript/Short4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU8_Landroid_support_v8_renderscript_Short4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU8", "(Landroid/support/v8/renderscript/Short4;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate cache for the scalar addU8(short).
 		/// </summary>
@@ -1203,6 +2012,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddU8 (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='addU8' and count(parameter)=1 and parameter[1][@type='short']]"
+		[Register ("addU8", "(S)V", "GetAddU8_SHandler")]
+		public virtual unsafe void AddU8 (short v)
+		{
+			if (id_addU8_S == IntPtr.Zero)
+				id_addU8_S = JNIEnv.GetMethodID (class_ref, "addU8", "(S)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addU8_S, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU8", "(S)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -1227,6 +2053,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Align (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='align' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("align", "(I)V", "GetAlign_IHandler")]
+		public virtual unsafe void Align (int v)
+		{
+			if (id_align_I == IntPtr.Zero)
+				id_align_I = JNIEnv.GetMethodID (class_ref, "align", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_align_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "align", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -1321,6 +2164,23 @@ namespace Android.Support.V8.Renderscript
 			__this.Reset (iValue);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='reset' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("reset", "(I)V", "GetReset_IHandler")]
+		public virtual unsafe void Reset (int i)
+		{
+			if (id_reset_I == IntPtr.Zero)
+				id_reset_I = JNIEnv.GetMethodID (class_ref, "reset", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (i);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_reset_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reset", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Callback cache and method ID for skip(int).
 		/// </summary>
@@ -1344,6 +2204,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Skip (iValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='skip' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("skip", "(I)V", "GetSkip_IHandler")]
+		public virtual unsafe void Skip (int i)
+		{
+			if (id_skip_I == IntPtr.Zero)
+				id_skip_I = JNIEnv.GetMethodID (class_ref, "skip", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (i);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_skip_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "skip", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -2484,6 +3361,23 @@ namespace Android.Support.V8.Renderscript
 		{
 			global::Android.Support.V8.Renderscript.FieldPacker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.FieldPacker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Subalign (vValue);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='FieldPacker']/method[@name='subalign' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("subalign", "(I)V", "GetSubalign_IHandler")]
+		public virtual unsafe void Subalign (int v)
+		{
+			if (id_subalign_I == IntPtr.Zero)
+				id_subalign_I = JNIEnv.GetMethodID (class_ref, "subalign", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (v);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_subalign_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "subalign", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 	}

@@ -168,9 +168,19 @@ namespace Android.Runtime {
 
 		public static IntPtr GetObjectField (IntPtr obj, IntPtr id) => Ref (Guard (() => Jvm.GetField (obj, id)));
 		public static IntPtr GetStaticObjectField (IntPtr cls, IntPtr id) => Ref (Guard (() => Jvm.GetField (IntPtr.Zero, id)));
+		public static sbyte GetByteField (IntPtr obj, IntPtr id) => (sbyte) Guard (() => Jvm.GetField (obj, id));
+		public static short GetShortField (IntPtr obj, IntPtr id) => (short) Guard (() => Jvm.GetField (obj, id));
 		public static int GetIntField (IntPtr obj, IntPtr id) => (int) Guard (() => Jvm.GetField (obj, id));
+		public static long GetLongField (IntPtr obj, IntPtr id) => (long) Guard (() => Jvm.GetField (obj, id));
+		public static float GetFloatField (IntPtr obj, IntPtr id) => (float) Guard (() => Jvm.GetField (obj, id));
+		public static double GetDoubleField (IntPtr obj, IntPtr id) => (double) Guard (() => Jvm.GetField (obj, id));
 		public static void SetField (IntPtr obj, IntPtr id, IntPtr value) => Guard (() => { Jvm.SetField (obj, id, Jvm.Deref (value)); return 0; });
+		public static void SetField (IntPtr obj, IntPtr id, sbyte value) => Guard (() => { Jvm.SetField (obj, id, value); return 0; });
+		public static void SetField (IntPtr obj, IntPtr id, short value) => Guard (() => { Jvm.SetField (obj, id, value); return 0; });
 		public static void SetField (IntPtr obj, IntPtr id, int value) => Guard (() => { Jvm.SetField (obj, id, value); return 0; });
+		public static void SetField (IntPtr obj, IntPtr id, long value) => Guard (() => { Jvm.SetField (obj, id, value); return 0; });
+		public static void SetField (IntPtr obj, IntPtr id, float value) => Guard (() => { Jvm.SetField (obj, id, value); return 0; });
+		public static void SetField (IntPtr obj, IntPtr id, double value) => Guard (() => { Jvm.SetField (obj, id, value); return 0; });
 
 		// ---- objects ----
 
