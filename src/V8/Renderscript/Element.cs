@@ -1052,6 +1052,23 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Element']/method[@name='getDummyElement' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.RenderScript']]"
+		[global::Android.Runtime.Register ("getDummyElement", "(Landroid/support/v8/renderscript/RenderScript;)J", "GetGetDummyElement_Landroid_support_v8_renderscript_RenderScript_Handler")]
+		public virtual unsafe long GetDummyElement (global::Android.Support.V8.Renderscript.RenderScript p0)
+		{
+			if (id_getDummyElement_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+				id_getDummyElement_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetMethodID (class_ref, "getDummyElement", "(Landroid/support/v8/renderscript/RenderScript;)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getDummyElement_Landroid_support_v8_renderscript_RenderScript_, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDummyElement", "(Landroid/support/v8/renderscript/RenderScript;)J"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getSubElement_I;
 		static Delegate cb_getSubElement_I;
 #pragma warning disable 0169
@@ -1073,6 +1090,23 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Element']/method[@name='getSubElement' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("getSubElement", "(I)Landroid/support/v8/renderscript/Element;", "GetGetSubElement_IHandler")]
+		public virtual unsafe global::Android.Support.V8.Renderscript.Element GetSubElement (int p0)
+		{
+			if (id_getSubElement_I == IntPtr.Zero)
+				id_getSubElement_I = JNIEnv.GetMethodID (class_ref, "getSubElement", "(I)Landroid/support/v8/renderscript/Element;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Element> (JNIEnv.CallObjectMethod (Handle, id_getSubElement_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Element> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSubElement", "(I)Landroid/support/v8/renderscript/Element;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getSubElementArraySize_I;
 		static Delegate cb_getSubElementArraySize_I;
 #pragma warning disable 0169
@@ -1093,6 +1127,23 @@ namespace Android.Support.V8.Renderscript {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Element']/method[@name='getSubElementArraySize' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("getSubElementArraySize", "(I)I", "GetGetSubElementArraySize_IHandler")]
+		public virtual unsafe int GetSubElementArraySize (int p0)
+		{
+			if (id_getSubElementArraySize_I == IntPtr.Zero)
+				id_getSubElementArraySize_I = JNIEnv.GetMethodID (class_ref, "getSubElementArraySize", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getSubElementArraySize_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSubElementArraySize", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getSubElementName_I;
 		static Delegate cb_getSubElementName_I;
 #pragma warning disable 0169
@@ -1110,6 +1161,23 @@ namespace Android.Support.V8.Renderscript {
 			return JNIEnv.NewString (__this.GetSubElementName (index));
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Element']/method[@name='getSubElementName' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("getSubElementName", "(I)Ljava/lang/String;", "GetGetSubElementName_IHandler")]
+		public virtual unsafe string GetSubElementName (int p0)
+		{
+			if (id_getSubElementName_I == IntPtr.Zero)
+				id_getSubElementName_I = JNIEnv.GetMethodID (class_ref, "getSubElementName", "(I)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSubElementName_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSubElementName", "(I)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getSubElementOffsetBytes_I;
 		static Delegate cb_getSubElementOffsetBytes_I;
@@ -1130,6 +1198,23 @@ namespace Android.Support.V8.Renderscript {
 			return __this.GetSubElementOffsetBytes (index);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Element']/method[@name='getSubElementOffsetBytes' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("getSubElementOffsetBytes", "(I)I", "GetGetSubElementOffsetBytes_IHandler")]
+		public virtual unsafe int GetSubElementOffsetBytes (int p0)
+		{
+			if (id_getSubElementOffsetBytes_I == IntPtr.Zero)
+				id_getSubElementOffsetBytes_I = JNIEnv.GetMethodID (class_ref, "getSubElementOffsetBytes", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getSubElementOffsetBytes_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSubElementOffsetBytes", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_isCompatible_Landroid_support_v8_renderscript_Element_;
 		static Delegate cb_isCompatible_Landroid_support_v8_renderscript_Element_;
@@ -1153,6 +1238,23 @@ namespace Android.Support.V8.Renderscript {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Element']/method[@name='isCompatible' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Element']]"
+		[global::Android.Runtime.Register ("isCompatible", "(Landroid/support/v8/renderscript/Element;)Z", "GetIsCompatible_Landroid_support_v8_renderscript_Element_Handler")]
+		public virtual unsafe bool IsCompatible (global::Android.Support.V8.Renderscript.Element p0)
+		{
+			if (id_isCompatible_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_isCompatible_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetMethodID (class_ref, "isCompatible", "(Landroid/support/v8/renderscript/Element;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isCompatible_Landroid_support_v8_renderscript_Element_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isCompatible", "(Landroid/support/v8/renderscript/Element;)Z"), __args);
+			} finally {
+			}
+		}
 
 		[global::Android.Runtime.Register ("android/support/v8/renderscript/Element$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
@@ -1189,7 +1291,7 @@ namespace Android.Support.V8.Renderscript {
 						JniHandleOwnership.TransferLocalRef);
 					// The constructor must run after `SetHandle`, because it is invoked on
 					// `Handle`.
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, id_ctor_Landroid_support_v8_renderscript_RenderScript_, new JValue (p0));
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v8/renderscript/RenderScript;)V", new JValue (p0));
 					return;
 				}
 
@@ -1484,6 +1586,22 @@ namespace Android.Support.V8.Renderscript {
 			}
 
 			static IntPtr id_valueOf_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Element.DataKind']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Element$DataKind;", "")]
+			public static unsafe global::Android.Support.V8.Renderscript.Element.DataKind ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Element$DataKind;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Element.DataKind> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Element.DataKind']/method[@name='values' and count(parameter)=0]"
 			[Register ("values", "()[Landroid/support/v8/renderscript/Element$DataKind;", "")]
 			public static unsafe global::Android.Support.V8.Renderscript.Element.DataKind[] Values ()
@@ -1826,6 +1944,22 @@ namespace Android.Support.V8.Renderscript {
 			}
 
 			static IntPtr id_valueOf_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Element.DataType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Element$DataType;", "")]
+			public static unsafe global::Android.Support.V8.Renderscript.Element.DataType ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Element$DataType;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Element.DataType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Element.DataType']/method[@name='values' and count(parameter)=0]"
 			[Register ("values", "()[Landroid/support/v8/renderscript/Element$DataType;", "")]
 			public static unsafe global::Android.Support.V8.Renderscript.Element.DataType[] Values ()

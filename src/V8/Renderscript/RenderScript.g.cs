@@ -179,10 +179,55 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_createX_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I;
+		[Register ("createX", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;I)Landroid/support/v8/renderscript/Type;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Type CreateX (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e, int dimX)
+		{
+			if (id_createX_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I == IntPtr.Zero)
+				id_createX_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I = JNIEnv.GetStaticMethodID (class_ref, "createX", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;I)Landroid/support/v8/renderscript/Type;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				__args [2] = new JValue (dimX);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type> (JNIEnv.CallStaticObjectMethod (class_ref, id_createX_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_createXY_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II;
+		[Register ("createXY", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;II)Landroid/support/v8/renderscript/Type;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Type CreateXY (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e, int dimX, int dimY)
+		{
+			if (id_createXY_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II == IntPtr.Zero)
+				id_createXY_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II = JNIEnv.GetStaticMethodID (class_ref, "createXY", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;II)Landroid/support/v8/renderscript/Type;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				__args [2] = new JValue (dimX);
+				__args [3] = new JValue (dimY);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type> (JNIEnv.CallStaticObjectMethod (class_ref, id_createXY_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_createXYZ_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_III;
+		[Register ("createXYZ", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;III)Landroid/support/v8/renderscript/Type;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Type CreateXYZ (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e, int dimX, int dimY, int dimZ)
+		{
+			if (id_createXYZ_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_III == IntPtr.Zero)
+				id_createXYZ_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_III = JNIEnv.GetStaticMethodID (class_ref, "createXYZ", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;III)Landroid/support/v8/renderscript/Type;");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				__args [2] = new JValue (dimX);
+				__args [3] = new JValue (dimY);
+				__args [4] = new JValue (dimZ);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type> (JNIEnv.CallStaticObjectMethod (class_ref, id_createXYZ_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_III, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getDummyType_Landroid_support_v8_renderscript_RenderScript_J;
 		static IntPtr id_getDummyType_Landroid_support_v8_renderscript_RenderScript_J;
@@ -199,6 +244,23 @@ namespace Android.Support.V8.Renderscript {
 			global::Android.Support.V8.Renderscript.RenderScript mRS = global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (native_mRS, JniHandleOwnership.DoNotTransfer);
 			long __ret = __this.GetDummyType (mRS, eid);
 			return __ret;
+		}
+
+		[Register ("getDummyType", "(Landroid/support/v8/renderscript/RenderScript;J)J", "GetGetDummyType_Landroid_support_v8_renderscript_RenderScript_JHandler")]
+		public virtual unsafe long GetDummyType (global::Android.Support.V8.Renderscript.RenderScript mRS, long eid)
+		{
+			if (id_getDummyType_Landroid_support_v8_renderscript_RenderScript_J == IntPtr.Zero)
+				id_getDummyType_Landroid_support_v8_renderscript_RenderScript_J = JNIEnv.GetMethodID (class_ref, "getDummyType", "(Landroid/support/v8/renderscript/RenderScript;J)J");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (mRS);
+				__args [1] = new JValue (eid);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getDummyType_Landroid_support_v8_renderscript_RenderScript_J, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDummyType", "(Landroid/support/v8/renderscript/RenderScript;J)J"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_getX;
@@ -311,6 +373,34 @@ namespace Android.Support.V8.Renderscript {
 
 			static IntPtr id_ctor_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_;
 
+			[Register (".ctor", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)V", "")]
+			public unsafe Builder (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (rs);
+					__args [1] = new JValue (e);
+					if (GetType () != typeof (Builder)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)V", __args);
+						return;
+					}
+
+					if (id_ctor_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+						id_ctor_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args);
+				} finally {
+				}
+			}
+
 			static Delegate cb_create;
 			static IntPtr id_create;
 			static Delegate GetCreateHandler ()
@@ -356,6 +446,22 @@ namespace Android.Support.V8.Renderscript {
 				return JNIEnv.ToLocalJniHandle (__this.SetFaces (value));
 			}
 
+			[Register ("setFaces", "(Z)Landroid/support/v8/renderscript/Type$Builder;", "GetSetFaces_ZHandler")]
+			public virtual unsafe global::Android.Support.V8.Renderscript.Type.Builder SetFaces (bool value)
+			{
+				if (id_setFaces_Z == IntPtr.Zero)
+					id_setFaces_Z = JNIEnv.GetMethodID (class_ref, "setFaces", "(Z)Landroid/support/v8/renderscript/Type$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setFaces_Z, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFaces", "(Z)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setMipmaps_Z;
 			static IntPtr id_setMipmaps_Z;
 			static Delegate GetSetMipmaps_ZHandler ()
@@ -369,6 +475,22 @@ namespace Android.Support.V8.Renderscript {
 			{
 				var __this = global::Java.Lang.Object.GetObject<Android.Support.V8.Renderscript.Type.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.SetMipmaps (value));
+			}
+
+			[Register ("setMipmaps", "(Z)Landroid/support/v8/renderscript/Type$Builder;", "GetSetMipmaps_ZHandler")]
+			public virtual unsafe global::Android.Support.V8.Renderscript.Type.Builder SetMipmaps (bool value)
+			{
+				if (id_setMipmaps_Z == IntPtr.Zero)
+					id_setMipmaps_Z = JNIEnv.GetMethodID (class_ref, "setMipmaps", "(Z)Landroid/support/v8/renderscript/Type$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setMipmaps_Z, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMipmaps", "(Z)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 
 			static Delegate cb_setX_I;
@@ -386,6 +508,22 @@ namespace Android.Support.V8.Renderscript {
 				return JNIEnv.ToLocalJniHandle (__this.SetX (value));
 			}
 
+			[Register ("setX", "(I)Landroid/support/v8/renderscript/Type$Builder;", "GetSetX_IHandler")]
+			public virtual unsafe global::Android.Support.V8.Renderscript.Type.Builder SetX (int value)
+			{
+				if (id_setX_I == IntPtr.Zero)
+					id_setX_I = JNIEnv.GetMethodID (class_ref, "setX", "(I)Landroid/support/v8/renderscript/Type$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setX_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setX", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setY_I;
 			static IntPtr id_setY_I;
 			static Delegate GetSetY_IHandler ()
@@ -399,6 +537,22 @@ namespace Android.Support.V8.Renderscript {
 			{
 				var __this = global::Java.Lang.Object.GetObject<Android.Support.V8.Renderscript.Type.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.SetY (value));
+			}
+
+			[Register ("setY", "(I)Landroid/support/v8/renderscript/Type$Builder;", "GetSetY_IHandler")]
+			public virtual unsafe global::Android.Support.V8.Renderscript.Type.Builder SetY (int value)
+			{
+				if (id_setY_I == IntPtr.Zero)
+					id_setY_I = JNIEnv.GetMethodID (class_ref, "setY", "(I)Landroid/support/v8/renderscript/Type$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setY_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setY", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 
 			static Delegate cb_setYuvFormat_I;
@@ -416,6 +570,22 @@ namespace Android.Support.V8.Renderscript {
 				return JNIEnv.ToLocalJniHandle (__this.SetYuvFormat (yuvFormat));
 			}
 
+			[Register ("setYuvFormat", "(I)Landroid/support/v8/renderscript/Type$Builder;", "GetSetYuvFormat_IHandler")]
+			public virtual unsafe global::Android.Support.V8.Renderscript.Type.Builder SetYuvFormat (int yuvFormat)
+			{
+				if (id_setYuvFormat_I == IntPtr.Zero)
+					id_setYuvFormat_I = JNIEnv.GetMethodID (class_ref, "setYuvFormat", "(I)Landroid/support/v8/renderscript/Type$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (yuvFormat);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setYuvFormat_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setYuvFormat", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setZ_I;
 			static IntPtr id_setZ_I;
 			static Delegate GetSetZ_IHandler ()
@@ -429,6 +599,22 @@ namespace Android.Support.V8.Renderscript {
 			{
 				var __this = global::Java.Lang.Object.GetObject<Android.Support.V8.Renderscript.Type.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.SetZ (value));
+			}
+
+			[Register ("setZ", "(I)Landroid/support/v8/renderscript/Type$Builder;", "GetSetZ_IHandler")]
+			public virtual unsafe global::Android.Support.V8.Renderscript.Type.Builder SetZ (int value)
+			{
+				if (id_setZ_I == IntPtr.Zero)
+					id_setZ_I = JNIEnv.GetMethodID (class_ref, "setZ", "(I)Landroid/support/v8/renderscript/Type$Builder;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setZ_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZ", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 
 		}
@@ -527,6 +713,21 @@ namespace Android.Support.V8.Renderscript {
 
 			static IntPtr id_valueOf_Ljava_lang_String_;
 			static IntPtr id_values;
+			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Type$CubemapFace;", "")]
+			public static unsafe global::Android.Support.V8.Renderscript.Type.CubemapFace ValueOf (string name)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Type$CubemapFace;");
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.CubemapFace> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
+
 			[global::Android.Runtime.Register ("values", "()[Landroid/support/v8/renderscript/Type$CubemapFace;", "")]
 			public static unsafe global::Android.Support.V8.Renderscript.Type.CubemapFace[] Values ()
 			{

@@ -27,6 +27,34 @@ namespace Android.Support.V8.Renderscript {
 			
 			static IntPtr id_ctor_Landroid_support_v8_renderscript_RenderScript_;
 			
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler.Builder']/constructor[@name='Sampler.Builder' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.RenderScript']]"
+			[Register (".ctor", "(Landroid/support/v8/renderscript/RenderScript;)V", "")]
+			public unsafe Builder (global::Android.Support.V8.Renderscript.RenderScript rs) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (rs);
+					if (GetType () != typeof (Builder)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v8/renderscript/RenderScript;)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v8/renderscript/RenderScript;)V", __args);
+						return;
+					}
+
+					if (id_ctor_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+						id_ctor_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v8/renderscript/RenderScript;)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v8_renderscript_RenderScript_, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v8_renderscript_RenderScript_, __args);
+				} finally {
+				}
+			}
+			
 			/// <summary>
 			/// Nonvirtual calls made for managed subclasses target this Java class.
 			/// </summary>
@@ -104,6 +132,22 @@ namespace Android.Support.V8.Renderscript {
 			}
 			
 			static IntPtr id_setAnisotropy_F;
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler.Builder']/method[@name='setAnisotropy' and count(parameter)=1 and parameter[1][@type='float']]"
+			[Register ("setAnisotropy", "(F)V", "GetSetAnisotropy_FHandler")]
+			public virtual unsafe void SetAnisotropy (float vValue)
+			{
+				if (id_setAnisotropy_F == IntPtr.Zero)
+					id_setAnisotropy_F = JNIEnv.GetMethodID (class_ref, "setAnisotropy", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (vValue);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setAnisotropy_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAnisotropy", "(F)V"), __args);
+				} finally {
+				}
+			}
 			
 			static Delegate cb_setMagnification_Landroid_support_v8_renderscript_Sampler_Value_;
 			static Delegate GetSetMagnification_Landroid_support_v8_renderscript_Sampler_Value_Handler ()
@@ -123,6 +167,22 @@ namespace Android.Support.V8.Renderscript {
 			}
 			
 			static IntPtr id_setMagnification_Landroid_support_v8_renderscript_Sampler_Value_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler.Builder']/method[@name='setMagnification' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Sampler.Value']]"
+			[Register ("setMagnification", "(Landroid/support/v8/renderscript/Sampler$Value;)V", "GetSetMagnification_Landroid_support_v8_renderscript_Sampler_Value_Handler")]
+			public virtual unsafe void SetMagnification (global::Android.Support.V8.Renderscript.Sampler.Value vValue)
+			{
+				if (id_setMagnification_Landroid_support_v8_renderscript_Sampler_Value_ == IntPtr.Zero)
+					id_setMagnification_Landroid_support_v8_renderscript_Sampler_Value_ = JNIEnv.GetMethodID (class_ref, "setMagnification", "(Landroid/support/v8/renderscript/Sampler$Value;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (vValue);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMagnification_Landroid_support_v8_renderscript_Sampler_Value_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMagnification", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
+				} finally {
+				}
+			}
 			
 			static Delegate cb_setMinification_Landroid_support_v8_renderscript_Sampler_Value_;
 			static Delegate GetSetMinification_Landroid_support_v8_renderscript_Sampler_Value_Handler ()
@@ -142,6 +202,22 @@ namespace Android.Support.V8.Renderscript {
 			}
 			
 			static IntPtr id_setMinification_Landroid_support_v8_renderscript_Sampler_Value_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler.Builder']/method[@name='setMinification' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Sampler.Value']]"
+			[Register ("setMinification", "(Landroid/support/v8/renderscript/Sampler$Value;)V", "GetSetMinification_Landroid_support_v8_renderscript_Sampler_Value_Handler")]
+			public virtual unsafe void SetMinification (global::Android.Support.V8.Renderscript.Sampler.Value vValue)
+			{
+				if (id_setMinification_Landroid_support_v8_renderscript_Sampler_Value_ == IntPtr.Zero)
+					id_setMinification_Landroid_support_v8_renderscript_Sampler_Value_ = JNIEnv.GetMethodID (class_ref, "setMinification", "(Landroid/support/v8/renderscript/Sampler$Value;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (vValue);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMinification_Landroid_support_v8_renderscript_Sampler_Value_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMinification", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
+				} finally {
+				}
+			}
 			
 			static Delegate cb_setWrapS_Landroid_support_v8_renderscript_Sampler_Value_;
 			static Delegate GetSetWrapS_Landroid_support_v8_renderscript_Sampler_Value_Handler ()
@@ -161,6 +237,22 @@ namespace Android.Support.V8.Renderscript {
 			}
 			
 			static IntPtr id_setWrapS_Landroid_support_v8_renderscript_Sampler_Value_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler.Builder']/method[@name='setWrapS' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Sampler.Value']]"
+			[Register ("setWrapS", "(Landroid/support/v8/renderscript/Sampler$Value;)V", "GetSetWrapS_Landroid_support_v8_renderscript_Sampler_Value_Handler")]
+			public virtual unsafe void SetWrapS (global::Android.Support.V8.Renderscript.Sampler.Value vValue)
+			{
+				if (id_setWrapS_Landroid_support_v8_renderscript_Sampler_Value_ == IntPtr.Zero)
+					id_setWrapS_Landroid_support_v8_renderscript_Sampler_Value_ = JNIEnv.GetMethodID (class_ref, "setWrapS", "(Landroid/support/v8/renderscript/Sampler$Value;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (vValue);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setWrapS_Landroid_support_v8_renderscript_Sampler_Value_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWrapS", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
+				} finally {
+				}
+			}
 			
 			static Delegate cb_setWrapT_Landroid_support_v8_renderscript_Sampler_Value_;
 			static Delegate GetSetWrapT_Landroid_support_v8_renderscript_Sampler_Value_Handler ()
@@ -180,6 +272,22 @@ namespace Android.Support.V8.Renderscript {
 			}
 			
 			static IntPtr id_setWrapT_Landroid_support_v8_renderscript_Sampler_Value_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler.Builder']/method[@name='setWrapT' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Sampler.Value']]"
+			[Register ("setWrapT", "(Landroid/support/v8/renderscript/Sampler$Value;)V", "GetSetWrapT_Landroid_support_v8_renderscript_Sampler_Value_Handler")]
+			public virtual unsafe void SetWrapT (global::Android.Support.V8.Renderscript.Sampler.Value vValue)
+			{
+				if (id_setWrapT_Landroid_support_v8_renderscript_Sampler_Value_ == IntPtr.Zero)
+					id_setWrapT_Landroid_support_v8_renderscript_Sampler_Value_ = JNIEnv.GetMethodID (class_ref, "setWrapT", "(Landroid/support/v8/renderscript/Sampler$Value;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (vValue);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setWrapT_Landroid_support_v8_renderscript_Sampler_Value_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWrapT", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
+				} finally {
+				}
+			}
 		}
 		
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler.Value']"
@@ -307,6 +415,22 @@ namespace Android.Support.V8.Renderscript {
 			}
 			
 			static IntPtr id_valueOf_Ljava_lang_String_;
+			
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler.Value']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Sampler$Value;", "")]
+			public static unsafe global::Android.Support.V8.Renderscript.Sampler.Value ValueOf (string name)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Sampler$Value;");
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler.Value> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
 			
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler.Value']/method[@name='values' and count(parameter)=0]"
 			[Register ("values", "()[Landroid/support/v8/renderscript/Sampler$Value;", "")]
@@ -518,6 +642,118 @@ namespace Android.Support.V8.Renderscript {
 		static IntPtr id_WRAP_LINEAR_Landroid_support_v8_renderscript_RenderScript_;
 		static IntPtr id_WRAP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_;
 		static IntPtr id_WRAP_NEAREST_Landroid_support_v8_renderscript_RenderScript_;
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler']/method[@name='CLAMP_LINEAR' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.RenderScript']]"
+		[Register ("CLAMP_LINEAR", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Sampler CLAMP_LINEAR (global::Android.Support.V8.Renderscript.RenderScript rs)
+		{
+			if (id_CLAMP_LINEAR_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+				id_CLAMP_LINEAR_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetStaticMethodID (class_ref, "CLAMP_LINEAR", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rs);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_CLAMP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler']/method[@name='CLAMP_LINEAR_MIP_LINEAR' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.RenderScript']]"
+		[Register ("CLAMP_LINEAR_MIP_LINEAR", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Sampler CLAMP_LINEAR_MIP_LINEAR (global::Android.Support.V8.Renderscript.RenderScript rs)
+		{
+			if (id_CLAMP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+				id_CLAMP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetStaticMethodID (class_ref, "CLAMP_LINEAR_MIP_LINEAR", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rs);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_CLAMP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler']/method[@name='CLAMP_NEAREST' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.RenderScript']]"
+		[Register ("CLAMP_NEAREST", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Sampler CLAMP_NEAREST (global::Android.Support.V8.Renderscript.RenderScript rs)
+		{
+			if (id_CLAMP_NEAREST_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+				id_CLAMP_NEAREST_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetStaticMethodID (class_ref, "CLAMP_NEAREST", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rs);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_CLAMP_NEAREST_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler']/method[@name='MIRRORED_REPEAT_LINEAR' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.RenderScript']]"
+		[Register ("MIRRORED_REPEAT_LINEAR", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Sampler MIRRORED_REPEAT_LINEAR (global::Android.Support.V8.Renderscript.RenderScript rs)
+		{
+			if (id_MIRRORED_REPEAT_LINEAR_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+				id_MIRRORED_REPEAT_LINEAR_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetStaticMethodID (class_ref, "MIRRORED_REPEAT_LINEAR", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rs);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_MIRRORED_REPEAT_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler']/method[@name='MIRRORED_REPEAT_NEAREST' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.RenderScript']]"
+		[Register ("MIRRORED_REPEAT_NEAREST", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Sampler MIRRORED_REPEAT_NEAREST (global::Android.Support.V8.Renderscript.RenderScript rs)
+		{
+			if (id_MIRRORED_REPEAT_NEAREST_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+				id_MIRRORED_REPEAT_NEAREST_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetStaticMethodID (class_ref, "MIRRORED_REPEAT_NEAREST", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rs);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_MIRRORED_REPEAT_NEAREST_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler']/method[@name='WRAP_LINEAR' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.RenderScript']]"
+		[Register ("WRAP_LINEAR", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Sampler WRAP_LINEAR (global::Android.Support.V8.Renderscript.RenderScript rs)
+		{
+			if (id_WRAP_LINEAR_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+				id_WRAP_LINEAR_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetStaticMethodID (class_ref, "WRAP_LINEAR", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rs);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_WRAP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler']/method[@name='WRAP_LINEAR_MIP_LINEAR' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.RenderScript']]"
+		[Register ("WRAP_LINEAR_MIP_LINEAR", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Sampler WRAP_LINEAR_MIP_LINEAR (global::Android.Support.V8.Renderscript.RenderScript rs)
+		{
+			if (id_WRAP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+				id_WRAP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetStaticMethodID (class_ref, "WRAP_LINEAR_MIP_LINEAR", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rs);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_WRAP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Sampler']/method[@name='WRAP_NEAREST' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.RenderScript']]"
+		[Register ("WRAP_NEAREST", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Sampler WRAP_NEAREST (global::Android.Support.V8.Renderscript.RenderScript rs)
+		{
+			if (id_WRAP_NEAREST_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+				id_WRAP_NEAREST_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetStaticMethodID (class_ref, "WRAP_NEAREST", "(Landroid/support/v8/renderscript/RenderScript;)Landroid/support/v8/renderscript/Sampler;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rs);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_WRAP_NEAREST_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {

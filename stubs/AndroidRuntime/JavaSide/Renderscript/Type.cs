@@ -60,5 +60,96 @@ namespace JavaSide.Renderscript {
 				index += LevelCells (l);
 			return index + (z * Math.Max (1, LevelY (level)) + y) * LevelX (level) + x;
 		}
+
+		const string Ctx = "Landroid/support/v8/renderscript/RenderScript;", E = "Landroid/support/v8/renderscript/Element;";
+		const string T = "Landroid/support/v8/renderscript/Type;";
+
+		[JavaMember ("getElement", "()" + E)] public JElement getElement () => Element;
+		[JavaMember ("getX", "()I")] public int getX () => X;
+		[JavaMember ("getY", "()I")] public int getY () => Y;
+		[JavaMember ("getZ", "()I")] public int getZ () => Z;
+		[JavaMember ("hasMipmaps", "()Z")] public bool hasMipmaps () => Mipmaps;
+		[JavaMember ("hasFaces", "()Z")] public bool hasFaces () => Faces;
+		[JavaMember ("getYuv", "()I")] public int getYuv () => YuvFormat;
+		[JavaMember ("getCount", "()I")] public int getCount () => Count;
+
+		/// <summary>The id of a fresh one-cell type of the element with id eid in rs.</summary>
+		[JavaMember ("getDummyType", "(" + Ctx + "J)J")]
+		public long getDummyType (JRenderScript rs, long eid) => new JType (rs, PerContext.Element (rs, eid), 1, 0, 0, false, false, 0).Id;
+
+		[JavaMember ("createX", "(" + Ctx + E + "I)" + T)]
+		public static JType createX (JRenderScript rs, JElement e, int x) => new JTypeBuilder (rs, e).setX (x).create ();
+
+		[JavaMember ("createXY", "(" + Ctx + E + "II)" + T)]
+		public static JType createXY (JRenderScript rs, JElement e, int x, int y) => new JTypeBuilder (rs, e).setX (x).setY (y).create ();
+
+		[JavaMember ("createXYZ", "(" + Ctx + E + "III)" + T)]
+		public static JType createXYZ (JRenderScript rs, JElement e, int x, int y, int z) => new JTypeBuilder (rs, e).setX (x).setY (y).setZ (z).create ();
+	}
+
+	[JavaClass ("android/support/v8/renderscript/Type$Builder")]
+	public class JTypeBuilder : JObject {
+		const string Self = "Landroid/support/v8/renderscript/Type$Builder;";
+
+		// ImageFormat.NV21, YV12 and YUV_420_888.
+		public const int NV21 = 0x11, YV12 = 0x32315659, YUV_420_888 = 0x23;
+
+		readonly JRenderScript rs;
+		readonly JElement element;
+		int x, y, z, yuv;
+		bool mipmaps, faces;
+
+		[JavaMember ("<init>", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)V")]
+		public JTypeBuilder (JRenderScript rs, JElement e)
+		{
+			this.rs = rs;
+			element = e;
+		}
+
+		[JavaMember ("setX", "(I)" + Self)] public JTypeBuilder setX (int value) { x = value; return this; }
+		[JavaMember ("setY", "(I)" + Self)] public JTypeBuilder setY (int value) { y = value; return this; }
+		[JavaMember ("setZ", "(I)" + Self)] public JTypeBuilder setZ (int value) { z = value; return this; }
+		[JavaMember ("setMipmaps", "(Z)" + Self)] public JTypeBuilder setMipmaps (bool value) { mipmaps = value; return this; }
+		[JavaMember ("setFaces", "(Z)" + Self)] public JTypeBuilder setFaces (bool value) { faces = value; return this; }
+
+		[JavaMember ("setYuvFormat", "(I)" + Self)]
+		public JTypeBuilder setYuvFormat (int format)
+		{
+			if (format != NV21 && format != YV12 && format != YUV_420_888)
+				throw new JRSIllegalArgumentException ("Only NV21, YV12 and YUV_420_888 are supported.");
+			yuv = format;
+			return this;
+		}
+
+		[JavaMember ("create", "()Landroid/support/v8/renderscript/Type;")]
+		public JType create ()
+		{
+			if (x < 1)
+				throw new JRSInvalidStateException ("Dimension X is not valid.");
+			if (z > 0 && y < 1)
+				throw new JRSInvalidStateException ("Dimension Z requires dimension Y.");
+			if (faces && z > 0)
+				throw new JRSInvalidStateException ("Cube maps not supported with 3D types.");
+			return new JType (rs, element, x, y, z, mipmaps, faces, yuv);
+		}
+	}
+
+	[JavaClass ("android/support/v8/renderscript/Type$CubemapFace")]
+	public sealed class JCubemapFace : JEnum {
+		const string Sig = "Landroid/support/v8/renderscript/Type$CubemapFace;";
+		JCubemapFace (string name, int ordinal) : base (name, ordinal) {}
+
+		[JavaMember ("POSITIVE_X", Sig)] public static readonly JCubemapFace POSITIVE_X = new JCubemapFace ("POSITIVE_X", 0);
+		[JavaMember ("NEGATIVE_X", Sig)] public static readonly JCubemapFace NEGATIVE_X = new JCubemapFace ("NEGATIVE_X", 1);
+		[JavaMember ("POSITIVE_Y", Sig)] public static readonly JCubemapFace POSITIVE_Y = new JCubemapFace ("POSITIVE_Y", 2);
+		[JavaMember ("NEGATIVE_Y", Sig)] public static readonly JCubemapFace NEGATIVE_Y = new JCubemapFace ("NEGATIVE_Y", 3);
+		[JavaMember ("POSITIVE_Z", Sig)] public static readonly JCubemapFace POSITIVE_Z = new JCubemapFace ("POSITIVE_Z", 4);
+		[JavaMember ("NEGATIVE_Z", Sig)] public static readonly JCubemapFace NEGATIVE_Z = new JCubemapFace ("NEGATIVE_Z", 5);
+
+		[JavaMember ("values", "()[" + Sig)]
+		public static JCubemapFace[] values () => ValuesOf<JCubemapFace> ();
+
+		[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
+		public static JCubemapFace valueOf (string name) => ValueOf<JCubemapFace> (name);
 	}
 }
