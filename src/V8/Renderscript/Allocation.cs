@@ -358,6 +358,21 @@ namespace Android.Support.V8.Renderscript {
 				}
 			}
 
+			[Register ("valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Allocation$MipmapControl;", "")]
+			public static unsafe global::Android.Support.V8.Renderscript.Allocation.MipmapControl ValueOf (string name)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Allocation$MipmapControl;");
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation.MipmapControl> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
+
 			/// <summary>
 			/// Each call to Values returns a new managed array copied from the Java array. Changing
 			/// the returned array has no effect on the enum.
@@ -395,6 +410,24 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFrom_IILandroid_support_v8_renderscript_Allocation_I;
+		[Register ("copy1DRangeFrom", "(IILandroid/support/v8/renderscript/Allocation;I)V", "GetCopy1DRangeFrom_IILandroid_support_v8_renderscript_Allocation_IHandler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, global::Android.Support.V8.Renderscript.Allocation data, int dataOff)
+		{
+			if (id_copy1DRangeFrom_IILandroid_support_v8_renderscript_Allocation_I == IntPtr.Zero)
+				id_copy1DRangeFrom_IILandroid_support_v8_renderscript_Allocation_I = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(IILandroid/support/v8/renderscript/Allocation;I)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (data);
+				__args [3] = new JValue (dataOff);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFrom_IILandroid_support_v8_renderscript_Allocation_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(IILandroid/support/v8/renderscript/Allocation;I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copy1DRangeFrom_IIarrayB;
 #pragma warning disable 0169
@@ -421,6 +454,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFrom_IIarrayB;
+		[Register ("copy1DRangeFrom", "(II[B)V", "GetCopy1DRangeFrom_IIarrayBHandler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, byte[] dValue)
+		{
+			if (id_copy1DRangeFrom_IIarrayB == IntPtr.Zero)
+				id_copy1DRangeFrom_IIarrayB = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(II[B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFrom_IIarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(II[B)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeFrom_IIarrayF;
 #pragma warning disable 0169
@@ -442,6 +497,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFrom_IIarrayF;
+		[Register ("copy1DRangeFrom", "(II[F)V", "GetCopy1DRangeFrom_IIarrayFHandler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, float[] dValue)
+		{
+			if (id_copy1DRangeFrom_IIarrayF == IntPtr.Zero)
+				id_copy1DRangeFrom_IIarrayF = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(II[F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFrom_IIarrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(II[F)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeFrom_IIarrayI;
 #pragma warning disable 0169
@@ -463,6 +540,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFrom_IIarrayI;
+		[Register ("copy1DRangeFrom", "(II[I)V", "GetCopy1DRangeFrom_IIarrayIHandler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, int[] dValue)
+		{
+			if (id_copy1DRangeFrom_IIarrayI == IntPtr.Zero)
+				id_copy1DRangeFrom_IIarrayI = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(II[I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFrom_IIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(II[I)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeFrom_IILjava_lang_Object_;
 #pragma warning disable 0169
@@ -485,6 +584,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFrom_IILjava_lang_Object_;
+		[Register ("copy1DRangeFrom", "(IILjava/lang/Object;)V", "GetCopy1DRangeFrom_IILjava_lang_Object_Handler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, global::Java.Lang.Object array)
+		{
+			if (id_copy1DRangeFrom_IILjava_lang_Object_ == IntPtr.Zero)
+				id_copy1DRangeFrom_IILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(IILjava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (array);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFrom_IILjava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(IILjava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copy1DRangeFrom_IIarrayS;
 #pragma warning disable 0169
@@ -506,6 +622,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFrom_IIarrayS;
+		[Register ("copy1DRangeFrom", "(II[S)V", "GetCopy1DRangeFrom_IIarraySHandler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, short[] dValue)
+		{
+			if (id_copy1DRangeFrom_IIarrayS == IntPtr.Zero)
+				id_copy1DRangeFrom_IIarrayS = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(II[S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFrom_IIarrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(II[S)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeFromUnchecked_IIarrayB;
 #pragma warning disable 0169
@@ -529,6 +667,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFromUnchecked_IIarrayB;
+		[Register ("copy1DRangeFromUnchecked", "(II[B)V", "GetCopy1DRangeFromUnchecked_IIarrayBHandler")]
+		public virtual unsafe void Copy1DRangeFromUnchecked (int off, int count, byte[] dValue)
+		{
+			if (id_copy1DRangeFromUnchecked_IIarrayB == IntPtr.Zero)
+				id_copy1DRangeFromUnchecked_IIarrayB = JNIEnv.GetMethodID (class_ref, "copy1DRangeFromUnchecked", "(II[B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFromUnchecked_IIarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFromUnchecked", "(II[B)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeFromUnchecked_IIarrayF;
 #pragma warning disable 0169
@@ -550,6 +710,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFromUnchecked_IIarrayF;
+		[Register ("copy1DRangeFromUnchecked", "(II[F)V", "GetCopy1DRangeFromUnchecked_IIarrayFHandler")]
+		public virtual unsafe void Copy1DRangeFromUnchecked (int off, int count, float[] dValue)
+		{
+			if (id_copy1DRangeFromUnchecked_IIarrayF == IntPtr.Zero)
+				id_copy1DRangeFromUnchecked_IIarrayF = JNIEnv.GetMethodID (class_ref, "copy1DRangeFromUnchecked", "(II[F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFromUnchecked_IIarrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFromUnchecked", "(II[F)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeFromUnchecked_IIarrayI;
 #pragma warning disable 0169
@@ -571,6 +753,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFromUnchecked_IIarrayI;
+		[Register ("copy1DRangeFromUnchecked", "(II[I)V", "GetCopy1DRangeFromUnchecked_IIarrayIHandler")]
+		public virtual unsafe void Copy1DRangeFromUnchecked (int off, int count, int[] dValue)
+		{
+			if (id_copy1DRangeFromUnchecked_IIarrayI == IntPtr.Zero)
+				id_copy1DRangeFromUnchecked_IIarrayI = JNIEnv.GetMethodID (class_ref, "copy1DRangeFromUnchecked", "(II[I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFromUnchecked_IIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFromUnchecked", "(II[I)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeFromUnchecked_IILjava_lang_Object_;
 #pragma warning disable 0169
@@ -590,6 +794,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFromUnchecked_IILjava_lang_Object_;
+		[Register ("copy1DRangeFromUnchecked", "(IILjava/lang/Object;)V", "GetCopy1DRangeFromUnchecked_IILjava_lang_Object_Handler")]
+		public virtual unsafe void Copy1DRangeFromUnchecked (int off, int count, global::Java.Lang.Object array)
+		{
+			if (id_copy1DRangeFromUnchecked_IILjava_lang_Object_ == IntPtr.Zero)
+				id_copy1DRangeFromUnchecked_IILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "copy1DRangeFromUnchecked", "(IILjava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (array);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFromUnchecked_IILjava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFromUnchecked", "(IILjava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copy1DRangeFromUnchecked_IIarrayS;
 #pragma warning disable 0169
@@ -611,6 +832,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeFromUnchecked_IIarrayS;
+		[Register ("copy1DRangeFromUnchecked", "(II[S)V", "GetCopy1DRangeFromUnchecked_IIarraySHandler")]
+		public virtual unsafe void Copy1DRangeFromUnchecked (int off, int count, short[] dValue)
+		{
+			if (id_copy1DRangeFromUnchecked_IIarrayS == IntPtr.Zero)
+				id_copy1DRangeFromUnchecked_IIarrayS = JNIEnv.GetMethodID (class_ref, "copy1DRangeFromUnchecked", "(II[S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeFromUnchecked_IIarrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFromUnchecked", "(II[S)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeTo_IIarrayB;
 #pragma warning disable 0169
@@ -634,6 +877,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeTo_IIarrayB;
+		[Register ("copy1DRangeTo", "(II[B)V", "GetCopy1DRangeTo_IIarrayBHandler")]
+		public virtual unsafe void Copy1DRangeTo (int off, int count, byte[] dValue)
+		{
+			if (id_copy1DRangeTo_IIarrayB == IntPtr.Zero)
+				id_copy1DRangeTo_IIarrayB = JNIEnv.GetMethodID (class_ref, "copy1DRangeTo", "(II[B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeTo_IIarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeTo", "(II[B)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeTo_IIarrayF;
 #pragma warning disable 0169
@@ -655,6 +920,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeTo_IIarrayF;
+		[Register ("copy1DRangeTo", "(II[F)V", "GetCopy1DRangeTo_IIarrayFHandler")]
+		public virtual unsafe void Copy1DRangeTo (int off, int count, float[] dValue)
+		{
+			if (id_copy1DRangeTo_IIarrayF == IntPtr.Zero)
+				id_copy1DRangeTo_IIarrayF = JNIEnv.GetMethodID (class_ref, "copy1DRangeTo", "(II[F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeTo_IIarrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeTo", "(II[F)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeTo_IIarrayI;
 #pragma warning disable 0169
@@ -676,6 +963,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeTo_IIarrayI;
+		[Register ("copy1DRangeTo", "(II[I)V", "GetCopy1DRangeTo_IIarrayIHandler")]
+		public virtual unsafe void Copy1DRangeTo (int off, int count, int[] dValue)
+		{
+			if (id_copy1DRangeTo_IIarrayI == IntPtr.Zero)
+				id_copy1DRangeTo_IIarrayI = JNIEnv.GetMethodID (class_ref, "copy1DRangeTo", "(II[I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeTo_IIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeTo", "(II[I)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeTo_IILjava_lang_Object_;
 #pragma warning disable 0169
@@ -695,6 +1004,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeTo_IILjava_lang_Object_;
+		[Register ("copy1DRangeTo", "(IILjava/lang/Object;)V", "GetCopy1DRangeTo_IILjava_lang_Object_Handler")]
+		public virtual unsafe void Copy1DRangeTo (int off, int count, global::Java.Lang.Object array)
+		{
+			if (id_copy1DRangeTo_IILjava_lang_Object_ == IntPtr.Zero)
+				id_copy1DRangeTo_IILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "copy1DRangeTo", "(IILjava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (array);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeTo_IILjava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeTo", "(IILjava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copy1DRangeTo_IIarrayS;
 #pragma warning disable 0169
@@ -716,6 +1042,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeTo_IIarrayS;
+		[Register ("copy1DRangeTo", "(II[S)V", "GetCopy1DRangeTo_IIarraySHandler")]
+		public virtual unsafe void Copy1DRangeTo (int off, int count, short[] dValue)
+		{
+			if (id_copy1DRangeTo_IIarrayS == IntPtr.Zero)
+				id_copy1DRangeTo_IIarrayS = JNIEnv.GetMethodID (class_ref, "copy1DRangeTo", "(II[S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeTo_IIarrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeTo", "(II[S)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeToUnchecked_IIarrayB;
 #pragma warning disable 0169
@@ -737,6 +1085,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeToUnchecked_IIarrayB;
+		[Register ("copy1DRangeToUnchecked", "(II[B)V", "GetCopy1DRangeToUnchecked_IIarrayBHandler")]
+		public virtual unsafe void Copy1DRangeToUnchecked (int off, int count, byte[] dValue)
+		{
+			if (id_copy1DRangeToUnchecked_IIarrayB == IntPtr.Zero)
+				id_copy1DRangeToUnchecked_IIarrayB = JNIEnv.GetMethodID (class_ref, "copy1DRangeToUnchecked", "(II[B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeToUnchecked_IIarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeToUnchecked", "(II[B)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeToUnchecked_IIarrayF;
 #pragma warning disable 0169
@@ -758,6 +1128,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeToUnchecked_IIarrayF;
+		[Register ("copy1DRangeToUnchecked", "(II[F)V", "GetCopy1DRangeToUnchecked_IIarrayFHandler")]
+		public virtual unsafe void Copy1DRangeToUnchecked (int off, int count, float[] dValue)
+		{
+			if (id_copy1DRangeToUnchecked_IIarrayF == IntPtr.Zero)
+				id_copy1DRangeToUnchecked_IIarrayF = JNIEnv.GetMethodID (class_ref, "copy1DRangeToUnchecked", "(II[F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeToUnchecked_IIarrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeToUnchecked", "(II[F)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeToUnchecked_IIarrayI;
 #pragma warning disable 0169
@@ -779,6 +1171,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeToUnchecked_IIarrayI;
+		[Register ("copy1DRangeToUnchecked", "(II[I)V", "GetCopy1DRangeToUnchecked_IIarrayIHandler")]
+		public virtual unsafe void Copy1DRangeToUnchecked (int off, int count, int[] dValue)
+		{
+			if (id_copy1DRangeToUnchecked_IIarrayI == IntPtr.Zero)
+				id_copy1DRangeToUnchecked_IIarrayI = JNIEnv.GetMethodID (class_ref, "copy1DRangeToUnchecked", "(II[I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeToUnchecked_IIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeToUnchecked", "(II[I)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy1DRangeToUnchecked_IILjava_lang_Object_;
 #pragma warning disable 0169
@@ -798,6 +1212,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeToUnchecked_IILjava_lang_Object_;
+		[Register ("copy1DRangeToUnchecked", "(IILjava/lang/Object;)V", "GetCopy1DRangeToUnchecked_IILjava_lang_Object_Handler")]
+		public virtual unsafe void Copy1DRangeToUnchecked (int off, int count, global::Java.Lang.Object array)
+		{
+			if (id_copy1DRangeToUnchecked_IILjava_lang_Object_ == IntPtr.Zero)
+				id_copy1DRangeToUnchecked_IILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "copy1DRangeToUnchecked", "(IILjava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (array);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeToUnchecked_IILjava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeToUnchecked", "(IILjava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copy1DRangeToUnchecked_IIarrayS;
 #pragma warning disable 0169
@@ -819,6 +1250,28 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy1DRangeToUnchecked_IIarrayS;
+		[Register ("copy1DRangeToUnchecked", "(II[S)V", "GetCopy1DRangeToUnchecked_IIarraySHandler")]
+		public virtual unsafe void Copy1DRangeToUnchecked (int off, int count, short[] dValue)
+		{
+			if (id_copy1DRangeToUnchecked_IIarrayS == IntPtr.Zero)
+				id_copy1DRangeToUnchecked_IIarrayS = JNIEnv.GetMethodID (class_ref, "copy1DRangeToUnchecked", "(II[S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy1DRangeToUnchecked_IIarrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeToUnchecked", "(II[S)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copy2DRangeFrom_IILandroid_graphics_Bitmap_;
 #pragma warning disable 0169
@@ -842,6 +1295,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeFrom_IILandroid_graphics_Bitmap_;
+		[Register ("copy2DRangeFrom", "(IILandroid/graphics/Bitmap;)V", "GetCopy2DRangeFrom_IILandroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, global::Android.Graphics.Bitmap data)
+		{
+			if (id_copy2DRangeFrom_IILandroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_copy2DRangeFrom_IILandroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IILandroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeFrom_IILandroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IILandroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_II;
 #pragma warning disable 0169
@@ -865,6 +1335,27 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_II;
+		[Register ("copy2DRangeFrom", "(IIIILandroid/support/v8/renderscript/Allocation;II)V", "GetCopy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_IIHandler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, global::Android.Support.V8.Renderscript.Allocation data, int dataXoff, int dataYoff)
+		{
+			if (id_copy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_II == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_II = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIIILandroid/support/v8/renderscript/Allocation;II)V");
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (data);
+				__args [5] = new JValue (dataXoff);
+				__args [6] = new JValue (dataYoff);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIIILandroid/support/v8/renderscript/Allocation;II)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copy2DRangeFrom_IIIIarrayB;
 #pragma warning disable 0169
@@ -886,6 +1377,30 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeFrom_IIIIarrayB;
+		[Register ("copy2DRangeFrom", "(IIII[B)V", "GetCopy2DRangeFrom_IIIIarrayBHandler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, byte[] data)
+		{
+			if (id_copy2DRangeFrom_IIIIarrayB == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIIarrayB = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIII[B)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeFrom_IIIIarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIII[B)V"), __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
 
 		static Delegate cb_copy2DRangeFrom_IIIIarrayF;
 #pragma warning disable 0169
@@ -907,6 +1422,30 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeFrom_IIIIarrayF;
+		[Register ("copy2DRangeFrom", "(IIII[F)V", "GetCopy2DRangeFrom_IIIIarrayFHandler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, float[] data)
+		{
+			if (id_copy2DRangeFrom_IIIIarrayF == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIIarrayF = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIII[F)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeFrom_IIIIarrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIII[F)V"), __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
 
 		static Delegate cb_copy2DRangeFrom_IIIIarrayI;
 #pragma warning disable 0169
@@ -928,6 +1467,30 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeFrom_IIIIarrayI;
+		[Register ("copy2DRangeFrom", "(IIII[I)V", "GetCopy2DRangeFrom_IIIIarrayIHandler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, int[] data)
+		{
+			if (id_copy2DRangeFrom_IIIIarrayI == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIIarrayI = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIII[I)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeFrom_IIIIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIII[I)V"), __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
 
 		static Delegate cb_copy2DRangeFrom_IIIILjava_lang_Object_;
 #pragma warning disable 0169
@@ -947,6 +1510,25 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeFrom_IIIILjava_lang_Object_;
+		[Register ("copy2DRangeFrom", "(IIIILjava/lang/Object;)V", "GetCopy2DRangeFrom_IIIILjava_lang_Object_Handler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, global::Java.Lang.Object array)
+		{
+			if (id_copy2DRangeFrom_IIIILjava_lang_Object_ == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIIILjava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (array);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeFrom_IIIILjava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIIILjava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copy2DRangeFrom_IIIIarrayS;
 #pragma warning disable 0169
@@ -968,6 +1550,30 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeFrom_IIIIarrayS;
+		[Register ("copy2DRangeFrom", "(IIII[S)V", "GetCopy2DRangeFrom_IIIIarraySHandler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, short[] data)
+		{
+			if (id_copy2DRangeFrom_IIIIarrayS == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIIarrayS = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIII[S)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeFrom_IIIIarrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIII[S)V"), __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
 
 		static Delegate cb_copy2DRangeTo_IIIIarrayB;
 #pragma warning disable 0169
@@ -991,6 +1597,30 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeTo_IIIIarrayB;
+		[Register ("copy2DRangeTo", "(IIII[B)V", "GetCopy2DRangeTo_IIIIarrayBHandler")]
+		public virtual unsafe void Copy2DRangeTo (int xoff, int yoff, int w, int h, byte[] data)
+		{
+			if (id_copy2DRangeTo_IIIIarrayB == IntPtr.Zero)
+				id_copy2DRangeTo_IIIIarrayB = JNIEnv.GetMethodID (class_ref, "copy2DRangeTo", "(IIII[B)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeTo_IIIIarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeTo", "(IIII[B)V"), __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
 
 		static Delegate cb_copy2DRangeTo_IIIIarrayF;
 #pragma warning disable 0169
@@ -1012,6 +1642,30 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeTo_IIIIarrayF;
+		[Register ("copy2DRangeTo", "(IIII[F)V", "GetCopy2DRangeTo_IIIIarrayFHandler")]
+		public virtual unsafe void Copy2DRangeTo (int xoff, int yoff, int w, int h, float[] data)
+		{
+			if (id_copy2DRangeTo_IIIIarrayF == IntPtr.Zero)
+				id_copy2DRangeTo_IIIIarrayF = JNIEnv.GetMethodID (class_ref, "copy2DRangeTo", "(IIII[F)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeTo_IIIIarrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeTo", "(IIII[F)V"), __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
 
 		static Delegate cb_copy2DRangeTo_IIIIarrayI;
 #pragma warning disable 0169
@@ -1033,6 +1687,30 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeTo_IIIIarrayI;
+		[Register ("copy2DRangeTo", "(IIII[I)V", "GetCopy2DRangeTo_IIIIarrayIHandler")]
+		public virtual unsafe void Copy2DRangeTo (int xoff, int yoff, int w, int h, int[] data)
+		{
+			if (id_copy2DRangeTo_IIIIarrayI == IntPtr.Zero)
+				id_copy2DRangeTo_IIIIarrayI = JNIEnv.GetMethodID (class_ref, "copy2DRangeTo", "(IIII[I)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeTo_IIIIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeTo", "(IIII[I)V"), __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
 
 		static Delegate cb_copy2DRangeTo_IIIILjava_lang_Object_;
 #pragma warning disable 0169
@@ -1052,6 +1730,25 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeTo_IIIILjava_lang_Object_;
+		[Register ("copy2DRangeTo", "(IIIILjava/lang/Object;)V", "GetCopy2DRangeTo_IIIILjava_lang_Object_Handler")]
+		public virtual unsafe void Copy2DRangeTo (int xoff, int yoff, int w, int h, global::Java.Lang.Object array)
+		{
+			if (id_copy2DRangeTo_IIIILjava_lang_Object_ == IntPtr.Zero)
+				id_copy2DRangeTo_IIIILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "copy2DRangeTo", "(IIIILjava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (array);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeTo_IIIILjava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeTo", "(IIIILjava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copy2DRangeTo_IIIIarrayS;
 #pragma warning disable 0169
@@ -1073,6 +1770,30 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy2DRangeTo_IIIIarrayS;
+		[Register ("copy2DRangeTo", "(IIII[S)V", "GetCopy2DRangeTo_IIIIarraySHandler")]
+		public virtual unsafe void Copy2DRangeTo (int xoff, int yoff, int w, int h, short[] data)
+		{
+			if (id_copy2DRangeTo_IIIIarrayS == IntPtr.Zero)
+				id_copy2DRangeTo_IIIIarrayS = JNIEnv.GetMethodID (class_ref, "copy2DRangeTo", "(IIII[S)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy2DRangeTo_IIIIarrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeTo", "(IIII[S)V"), __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
 
 		static Delegate cb_copy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_III;
 #pragma warning disable 0169
@@ -1097,6 +1818,30 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_III;
+		[Register ("copy3DRangeFrom", "(IIIIIILandroid/support/v8/renderscript/Allocation;III)V", "GetCopy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_IIIHandler")]
+		public virtual unsafe void Copy3DRangeFrom (int xoff, int yoff, int zoff, int w, int h, int d, global::Android.Support.V8.Renderscript.Allocation data, int dataXoff, int dataYoff, int dataZoff)
+		{
+			if (id_copy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_III == IntPtr.Zero)
+				id_copy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_III = JNIEnv.GetMethodID (class_ref, "copy3DRangeFrom", "(IIIIIILandroid/support/v8/renderscript/Allocation;III)V");
+			try {
+				JValue* __args = stackalloc JValue [10];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (zoff);
+				__args [3] = new JValue (w);
+				__args [4] = new JValue (h);
+				__args [5] = new JValue (d);
+				__args [6] = new JValue (data);
+				__args [7] = new JValue (dataXoff);
+				__args [8] = new JValue (dataYoff);
+				__args [9] = new JValue (dataZoff);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_III, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy3DRangeFrom", "(IIIIIILandroid/support/v8/renderscript/Allocation;III)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copy3DRangeFrom_IIIIIILjava_lang_Object_;
 #pragma warning disable 0169
@@ -1116,6 +1861,27 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copy3DRangeFrom_IIIIIILjava_lang_Object_;
+		[Register ("copy3DRangeFrom", "(IIIIIILjava/lang/Object;)V", "GetCopy3DRangeFrom_IIIIIILjava_lang_Object_Handler")]
+		public virtual unsafe void Copy3DRangeFrom (int xoff, int yoff, int zoff, int w, int h, int d, global::Java.Lang.Object array)
+		{
+			if (id_copy3DRangeFrom_IIIIIILjava_lang_Object_ == IntPtr.Zero)
+				id_copy3DRangeFrom_IIIIIILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "copy3DRangeFrom", "(IIIIIILjava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (zoff);
+				__args [3] = new JValue (w);
+				__args [4] = new JValue (h);
+				__args [5] = new JValue (d);
+				__args [6] = new JValue (array);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copy3DRangeFrom_IIIIIILjava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy3DRangeFrom", "(IIIIIILjava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copyFrom_Landroid_graphics_Bitmap_;
 #pragma warning disable 0169
@@ -1135,6 +1901,21 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFrom_Landroid_graphics_Bitmap_;
+		[Register ("copyFrom", "(Landroid/graphics/Bitmap;)V", "GetCopyFrom_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void CopyFrom (global::Android.Graphics.Bitmap bValue)
+		{
+			if (id_copyFrom_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_copyFrom_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "copyFrom", "(Landroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (bValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFrom_Landroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "(Landroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copyFrom_Landroid_support_v8_renderscript_Allocation_;
 #pragma warning disable 0169
@@ -1154,6 +1935,21 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFrom_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("copyFrom", "(Landroid/support/v8/renderscript/Allocation;)V", "GetCopyFrom_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void CopyFrom (global::Android.Support.V8.Renderscript.Allocation aValue)
+		{
+			if (id_copyFrom_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_copyFrom_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "copyFrom", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (aValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFrom_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copyFrom_arrayLandroid_support_v8_renderscript_BaseObj_;
 #pragma warning disable 0169
@@ -1177,6 +1973,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFrom_arrayLandroid_support_v8_renderscript_BaseObj_;
+		[Register ("copyFrom", "([Landroid/support/v8/renderscript/BaseObj;)V", "GetCopyFrom_arrayLandroid_support_v8_renderscript_BaseObj_Handler")]
+		public virtual unsafe void CopyFrom (global::Android.Support.V8.Renderscript.BaseObj[] dValue)
+		{
+			if (id_copyFrom_arrayLandroid_support_v8_renderscript_BaseObj_ == IntPtr.Zero)
+				id_copyFrom_arrayLandroid_support_v8_renderscript_BaseObj_ = JNIEnv.GetMethodID (class_ref, "copyFrom", "([Landroid/support/v8/renderscript/BaseObj;)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFrom_arrayLandroid_support_v8_renderscript_BaseObj_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "([Landroid/support/v8/renderscript/BaseObj;)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyFrom_arrayB;
 #pragma warning disable 0169
@@ -1198,6 +2014,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFrom_arrayB;
+		[Register ("copyFrom", "([B)V", "GetCopyFrom_arrayBHandler")]
+		public virtual unsafe void CopyFrom (byte[] dValue)
+		{
+			if (id_copyFrom_arrayB == IntPtr.Zero)
+				id_copyFrom_arrayB = JNIEnv.GetMethodID (class_ref, "copyFrom", "([B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFrom_arrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "([B)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyFrom_arrayF;
 #pragma warning disable 0169
@@ -1219,6 +2055,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFrom_arrayF;
+		[Register ("copyFrom", "([F)V", "GetCopyFrom_arrayFHandler")]
+		public virtual unsafe void CopyFrom (float[] dValue)
+		{
+			if (id_copyFrom_arrayF == IntPtr.Zero)
+				id_copyFrom_arrayF = JNIEnv.GetMethodID (class_ref, "copyFrom", "([F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFrom_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "([F)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyFrom_arrayI;
 #pragma warning disable 0169
@@ -1240,6 +2096,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFrom_arrayI;
+		[Register ("copyFrom", "([I)V", "GetCopyFrom_arrayIHandler")]
+		public virtual unsafe void CopyFrom (int[] dValue)
+		{
+			if (id_copyFrom_arrayI == IntPtr.Zero)
+				id_copyFrom_arrayI = JNIEnv.GetMethodID (class_ref, "copyFrom", "([I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFrom_arrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "([I)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyFrom_Ljava_lang_Object_;
 #pragma warning disable 0169
@@ -1259,6 +2135,21 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFrom_Ljava_lang_Object_;
+		[Register ("copyFrom", "(Ljava/lang/Object;)V", "GetCopyFrom_Ljava_lang_Object_Handler")]
+		public virtual unsafe void CopyFrom (global::Java.Lang.Object array)
+		{
+			if (id_copyFrom_Ljava_lang_Object_ == IntPtr.Zero)
+				id_copyFrom_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "copyFrom", "(Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (array);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFrom_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "(Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copyFrom_arrayS;
 #pragma warning disable 0169
@@ -1280,6 +2171,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFrom_arrayS;
+		[Register ("copyFrom", "([S)V", "GetCopyFrom_arraySHandler")]
+		public virtual unsafe void CopyFrom (short[] dValue)
+		{
+			if (id_copyFrom_arrayS == IntPtr.Zero)
+				id_copyFrom_arrayS = JNIEnv.GetMethodID (class_ref, "copyFrom", "([S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFrom_arrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "([S)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyFromUnchecked_arrayB;
 #pragma warning disable 0169
@@ -1301,6 +2212,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFromUnchecked_arrayB;
+		[Register ("copyFromUnchecked", "([B)V", "GetCopyFromUnchecked_arrayBHandler")]
+		public virtual unsafe void CopyFromUnchecked (byte[] dValue)
+		{
+			if (id_copyFromUnchecked_arrayB == IntPtr.Zero)
+				id_copyFromUnchecked_arrayB = JNIEnv.GetMethodID (class_ref, "copyFromUnchecked", "([B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFromUnchecked_arrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFromUnchecked", "([B)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyFromUnchecked_arrayF;
 #pragma warning disable 0169
@@ -1322,6 +2253,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFromUnchecked_arrayF;
+		[Register ("copyFromUnchecked", "([F)V", "GetCopyFromUnchecked_arrayFHandler")]
+		public virtual unsafe void CopyFromUnchecked (float[] dValue)
+		{
+			if (id_copyFromUnchecked_arrayF == IntPtr.Zero)
+				id_copyFromUnchecked_arrayF = JNIEnv.GetMethodID (class_ref, "copyFromUnchecked", "([F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFromUnchecked_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFromUnchecked", "([F)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyFromUnchecked_arrayI;
 #pragma warning disable 0169
@@ -1343,6 +2294,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFromUnchecked_arrayI;
+		[Register ("copyFromUnchecked", "([I)V", "GetCopyFromUnchecked_arrayIHandler")]
+		public virtual unsafe void CopyFromUnchecked (int[] dValue)
+		{
+			if (id_copyFromUnchecked_arrayI == IntPtr.Zero)
+				id_copyFromUnchecked_arrayI = JNIEnv.GetMethodID (class_ref, "copyFromUnchecked", "([I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFromUnchecked_arrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFromUnchecked", "([I)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyFromUnchecked_Ljava_lang_Object_;
 #pragma warning disable 0169
@@ -1362,6 +2333,21 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFromUnchecked_Ljava_lang_Object_;
+		[Register ("copyFromUnchecked", "(Ljava/lang/Object;)V", "GetCopyFromUnchecked_Ljava_lang_Object_Handler")]
+		public virtual unsafe void CopyFromUnchecked (global::Java.Lang.Object array)
+		{
+			if (id_copyFromUnchecked_Ljava_lang_Object_ == IntPtr.Zero)
+				id_copyFromUnchecked_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "copyFromUnchecked", "(Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (array);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFromUnchecked_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFromUnchecked", "(Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copyFromUnchecked_arrayS;
 #pragma warning disable 0169
@@ -1383,6 +2369,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyFromUnchecked_arrayS;
+		[Register ("copyFromUnchecked", "([S)V", "GetCopyFromUnchecked_arraySHandler")]
+		public virtual unsafe void CopyFromUnchecked (short[] dValue)
+		{
+			if (id_copyFromUnchecked_arrayS == IntPtr.Zero)
+				id_copyFromUnchecked_arrayS = JNIEnv.GetMethodID (class_ref, "copyFromUnchecked", "([S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyFromUnchecked_arrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFromUnchecked", "([S)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyTo_Landroid_graphics_Bitmap_;
 #pragma warning disable 0169
@@ -1402,6 +2408,21 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyTo_Landroid_graphics_Bitmap_;
+		[Register ("copyTo", "(Landroid/graphics/Bitmap;)V", "GetCopyTo_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void CopyTo (global::Android.Graphics.Bitmap bValue)
+		{
+			if (id_copyTo_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_copyTo_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "copyTo", "(Landroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (bValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyTo_Landroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "(Landroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copyTo_arrayB;
 #pragma warning disable 0169
@@ -1423,6 +2444,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyTo_arrayB;
+		[Register ("copyTo", "([B)V", "GetCopyTo_arrayBHandler")]
+		public virtual unsafe void CopyTo (byte[] dValue)
+		{
+			if (id_copyTo_arrayB == IntPtr.Zero)
+				id_copyTo_arrayB = JNIEnv.GetMethodID (class_ref, "copyTo", "([B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyTo_arrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "([B)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyTo_arrayF;
 #pragma warning disable 0169
@@ -1444,6 +2485,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyTo_arrayF;
+		[Register ("copyTo", "([F)V", "GetCopyTo_arrayFHandler")]
+		public virtual unsafe void CopyTo (float[] dValue)
+		{
+			if (id_copyTo_arrayF == IntPtr.Zero)
+				id_copyTo_arrayF = JNIEnv.GetMethodID (class_ref, "copyTo", "([F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyTo_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "([F)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyTo_arrayI;
 #pragma warning disable 0169
@@ -1465,6 +2526,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyTo_arrayI;
+		[Register ("copyTo", "([I)V", "GetCopyTo_arrayIHandler")]
+		public virtual unsafe void CopyTo (int[] dValue)
+		{
+			if (id_copyTo_arrayI == IntPtr.Zero)
+				id_copyTo_arrayI = JNIEnv.GetMethodID (class_ref, "copyTo", "([I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyTo_arrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "([I)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static Delegate cb_copyTo_Ljava_lang_Object_;
 #pragma warning disable 0169
@@ -1484,6 +2565,21 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyTo_Ljava_lang_Object_;
+		[Register ("copyTo", "(Ljava/lang/Object;)V", "GetCopyTo_Ljava_lang_Object_Handler")]
+		public virtual unsafe void CopyTo (global::Java.Lang.Object array)
+		{
+			if (id_copyTo_Ljava_lang_Object_ == IntPtr.Zero)
+				id_copyTo_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "copyTo", "(Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (array);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyTo_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "(Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_copyTo_arrayS;
 #pragma warning disable 0169
@@ -1505,6 +2601,26 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_copyTo_arrayS;
+		[Register ("copyTo", "([S)V", "GetCopyTo_arraySHandler")]
+		public virtual unsafe void CopyTo (short[] dValue)
+		{
+			if (id_copyTo_arrayS == IntPtr.Zero)
+				id_copyTo_arrayS = JNIEnv.GetMethodID (class_ref, "copyTo", "([S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_copyTo_arrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "([S)V"), __args);
+			} finally {
+				if (dValue != null) {
+					JNIEnv.CopyArray (native_dValue, dValue);
+					JNIEnv.DeleteLocalRef (native_dValue);
+				}
+			}
+		}
 
 		static IntPtr id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_;
 		static IntPtr id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I;
@@ -1520,6 +2636,231 @@ namespace Android.Support.V8.Renderscript {
 		static IntPtr id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_;
 		static IntPtr id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Allocation_MipmapControl_I;
 		static IntPtr id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_I;
+
+		[Register ("createCubemapFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateCubemapFromBitmap (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Graphics.Bitmap b)
+		{
+			if (id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_ = JNIEnv.GetStaticMethodID (class_ref, "createCubemapFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (b);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createCubemapFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateCubemapFromBitmap (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Graphics.Bitmap b, global::Android.Support.V8.Renderscript.Allocation.MipmapControl mips, int usage)
+		{
+			if (id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I == IntPtr.Zero)
+				id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I = JNIEnv.GetStaticMethodID (class_ref, "createCubemapFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (b);
+				__args [2] = new JValue (mips);
+				__args [3] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createCubemapFromCubeFaces", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateCubemapFromCubeFaces (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Graphics.Bitmap xpos, global::Android.Graphics.Bitmap xneg, global::Android.Graphics.Bitmap ypos, global::Android.Graphics.Bitmap yneg, global::Android.Graphics.Bitmap zpos, global::Android.Graphics.Bitmap zneg)
+		{
+			if (id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_ = JNIEnv.GetStaticMethodID (class_ref, "createCubemapFromCubeFaces", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (xpos);
+				__args [2] = new JValue (xneg);
+				__args [3] = new JValue (ypos);
+				__args [4] = new JValue (yneg);
+				__args [5] = new JValue (zpos);
+				__args [6] = new JValue (zneg);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createCubemapFromCubeFaces", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateCubemapFromCubeFaces (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Graphics.Bitmap xpos, global::Android.Graphics.Bitmap xneg, global::Android.Graphics.Bitmap ypos, global::Android.Graphics.Bitmap yneg, global::Android.Graphics.Bitmap zpos, global::Android.Graphics.Bitmap zneg, global::Android.Support.V8.Renderscript.Allocation.MipmapControl mips, int usage)
+		{
+			if (id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I == IntPtr.Zero)
+				id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I = JNIEnv.GetStaticMethodID (class_ref, "createCubemapFromCubeFaces", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [9];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (xpos);
+				__args [2] = new JValue (xneg);
+				__args [3] = new JValue (ypos);
+				__args [4] = new JValue (yneg);
+				__args [5] = new JValue (zpos);
+				__args [6] = new JValue (zneg);
+				__args [7] = new JValue (mips);
+				__args [8] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateFromBitmap (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Graphics.Bitmap b)
+		{
+			if (id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_ = JNIEnv.GetStaticMethodID (class_ref, "createFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (b);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateFromBitmap (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Graphics.Bitmap b, global::Android.Support.V8.Renderscript.Allocation.MipmapControl mips, int usage)
+		{
+			if (id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I == IntPtr.Zero)
+				id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I = JNIEnv.GetStaticMethodID (class_ref, "createFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (b);
+				__args [2] = new JValue (mips);
+				__args [3] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createFromBitmapResource", "(Landroid/support/v8/renderscript/RenderScript;Landroid/content/res/Resources;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateFromBitmapResource (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Content.Res.Resources res, int id)
+		{
+			if (id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_I == IntPtr.Zero)
+				id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_I = JNIEnv.GetStaticMethodID (class_ref, "createFromBitmapResource", "(Landroid/support/v8/renderscript/RenderScript;Landroid/content/res/Resources;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (res);
+				__args [2] = new JValue (id);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createFromBitmapResource", "(Landroid/support/v8/renderscript/RenderScript;Landroid/content/res/Resources;ILandroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateFromBitmapResource (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Content.Res.Resources res, int id, global::Android.Support.V8.Renderscript.Allocation.MipmapControl mips, int usage)
+		{
+			if (id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_ILandroid_support_v8_renderscript_Allocation_MipmapControl_I == IntPtr.Zero)
+				id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_ILandroid_support_v8_renderscript_Allocation_MipmapControl_I = JNIEnv.GetStaticMethodID (class_ref, "createFromBitmapResource", "(Landroid/support/v8/renderscript/RenderScript;Landroid/content/res/Resources;ILandroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (res);
+				__args [2] = new JValue (id);
+				__args [3] = new JValue (mips);
+				__args [4] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_ILandroid_support_v8_renderscript_Allocation_MipmapControl_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createFromString", "(Landroid/support/v8/renderscript/RenderScript;Ljava/lang/String;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateFromString (global::Android.Support.V8.Renderscript.RenderScript rs, string str, int usage)
+		{
+			if (id_createFromString_Landroid_support_v8_renderscript_RenderScript_Ljava_lang_String_I == IntPtr.Zero)
+				id_createFromString_Landroid_support_v8_renderscript_RenderScript_Ljava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "createFromString", "(Landroid/support/v8/renderscript/RenderScript;Ljava/lang/String;I)Landroid/support/v8/renderscript/Allocation;");
+			IntPtr native_str = JNIEnv.NewString (str);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (native_str);
+				__args [2] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createFromString_Landroid_support_v8_renderscript_RenderScript_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_str);
+			}
+		}
+
+		[Register ("createSized", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateSized (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e, int count)
+		{
+			if (id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I == IntPtr.Zero)
+				id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I = JNIEnv.GetStaticMethodID (class_ref, "createSized", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				__args [2] = new JValue (count);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createSized", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;II)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateSized (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e, int count, int usage)
+		{
+			if (id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II == IntPtr.Zero)
+				id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II = JNIEnv.GetStaticMethodID (class_ref, "createSized", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;II)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				__args [2] = new JValue (count);
+				__args [3] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateTyped (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Type type)
+		{
+			if (id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_ == IntPtr.Zero)
+				id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_ = JNIEnv.GetStaticMethodID (class_ref, "createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (type);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateTyped (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Type type, global::Android.Support.V8.Renderscript.Allocation.MipmapControl mips, int usage)
+		{
+			if (id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Allocation_MipmapControl_I == IntPtr.Zero)
+				id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Allocation_MipmapControl_I = JNIEnv.GetStaticMethodID (class_ref, "createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (type);
+				__args [2] = new JValue (mips);
+				__args [3] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Allocation_MipmapControl_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.Allocation CreateTyped (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Type type, int usage)
+		{
+			if (id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_I == IntPtr.Zero)
+				id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_I = JNIEnv.GetStaticMethodID (class_ref, "createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (type);
+				__args [2] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Allocation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_generateMipmaps;
 #pragma warning disable 0169
@@ -1683,6 +3024,21 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_setAutoPadding_Z;
+		[Register ("setAutoPadding", "(Z)V", "GetSetAutoPadding_ZHandler")]
+		public virtual unsafe void SetAutoPadding (bool useAutoPadding)
+		{
+			if (id_setAutoPadding_Z == IntPtr.Zero)
+				id_setAutoPadding_Z = JNIEnv.GetMethodID (class_ref, "setAutoPadding", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (useAutoPadding);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAutoPadding_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAutoPadding", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_;
 #pragma warning disable 0169
@@ -1702,6 +3058,22 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_setFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_;
+		[Register ("setFromFieldPacker", "(ILandroid/support/v8/renderscript/FieldPacker;)V", "GetSetFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_Handler")]
+		public virtual unsafe void SetFromFieldPacker (int xoff, global::Android.Support.V8.Renderscript.FieldPacker fp)
+		{
+			if (id_setFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_ == IntPtr.Zero)
+				id_setFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_ = JNIEnv.GetMethodID (class_ref, "setFromFieldPacker", "(ILandroid/support/v8/renderscript/FieldPacker;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (fp);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFromFieldPacker", "(ILandroid/support/v8/renderscript/FieldPacker;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_;
 #pragma warning disable 0169
@@ -1725,6 +3097,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_setFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_;
+		[Register ("setFromFieldPacker", "(IILandroid/support/v8/renderscript/FieldPacker;)V", "GetSetFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_Handler")]
+		public virtual unsafe void SetFromFieldPacker (int xoff, int component_number, global::Android.Support.V8.Renderscript.FieldPacker fp)
+		{
+			if (id_setFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_ == IntPtr.Zero)
+				id_setFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_ = JNIEnv.GetMethodID (class_ref, "setFromFieldPacker", "(IILandroid/support/v8/renderscript/FieldPacker;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (component_number);
+				__args [2] = new JValue (fp);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFromFieldPacker", "(IILandroid/support/v8/renderscript/FieldPacker;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setSurface_Landroid_view_Surface_;
 #pragma warning disable 0169
@@ -1748,6 +3137,21 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_setSurface_Landroid_view_Surface_;
+		[Register ("setSurface", "(Landroid/view/Surface;)V", "GetSetSurface_Landroid_view_Surface_Handler")]
+		public virtual unsafe void SetSurface (global::Android.Views.Surface sur)
+		{
+			if (id_setSurface_Landroid_view_Surface_ == IntPtr.Zero)
+				id_setSurface_Landroid_view_Surface_ = JNIEnv.GetMethodID (class_ref, "setSurface", "(Landroid/view/Surface;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (sur);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSurface_Landroid_view_Surface_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSurface", "(Landroid/view/Surface;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_syncAll_I;
 #pragma warning disable 0169
@@ -1770,5 +3174,20 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_syncAll_I;
+		[Register ("syncAll", "(I)V", "GetSyncAll_IHandler")]
+		public virtual unsafe void SyncAll (int srcLocation)
+		{
+			if (id_syncAll_I == IntPtr.Zero)
+				id_syncAll_I = JNIEnv.GetMethodID (class_ref, "syncAll", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (srcLocation);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_syncAll_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "syncAll", "(I)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

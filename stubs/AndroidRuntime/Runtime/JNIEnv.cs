@@ -1,6 +1,7 @@
 // Stand-in for the Android runtime: the managed JNI surface the binding calls, over the in-process Java side.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using JavaSide;
 using JavaSide.Lang;
@@ -236,6 +237,19 @@ namespace Android.Runtime {
 		public static IntPtr NewArray (int[] value) => value == null ? IntPtr.Zero : Ref (value.Clone ());
 		public static IntPtr NewArray (float[] value) => value == null ? IntPtr.Zero : Ref (value.Clone ());
 
+		/// <summary>A Java array of the Java class that T is bound to, holding the peers' Java objects.</summary>
+		public static IntPtr NewArray<T> (T[] value) where T : IJavaObject
+		{
+			if (value == null)
+				return IntPtr.Zero;
+			var cls = FindClass (typeof (T).GetCustomAttribute<RegisterAttribute> (false).Name);
+			var dst = Array.CreateInstance (((JClass) Jvm.Deref (cls)).Type, value.Length);
+			Jvm.DeleteRef (cls);
+			for (int i = 0; i < value.Length; i++)
+				dst.SetValue (value [i] == null ? null : Jvm.Deref (value [i].Handle), i);
+			return Ref (dst);
+		}
+
 		/// <summary>A managed copy of a Java array; object elements come back as their peers.</summary>
 		public static Array GetArray (IntPtr handle, JniHandleOwnership transfer, System.Type elementType)
 		{
@@ -257,6 +271,7 @@ namespace Android.Runtime {
 		public static void CopyArray (IntPtr src, short[] dest) => Array.Copy ((Array) Jvm.Deref (src), dest, dest.Length);
 		public static void CopyArray (IntPtr src, int[] dest) => Array.Copy ((Array) Jvm.Deref (src), dest, dest.Length);
 		public static void CopyArray (IntPtr src, float[] dest) => Array.Copy ((Array) Jvm.Deref (src), dest, dest.Length);
+		public static void CopyArray<T> (IntPtr src, T[] dest) where T : IJavaObject => Array.Copy (GetArray (src, JniHandleOwnership.DoNotTransfer, typeof (T)), dest, dest.Length);
 		public static void CopyArray (byte[] src, IntPtr dest) => Array.Copy (src, (Array) Jvm.Deref (dest), src.Length);
 		public static void CopyArray (short[] src, IntPtr dest) => Array.Copy (src, (Array) Jvm.Deref (dest), src.Length);
 		public static void CopyArray (int[] src, IntPtr dest) => Array.Copy (src, (Array) Jvm.Deref (dest), src.Length);
