@@ -43,8 +43,22 @@ namespace Android.Support.V8.Renderscript {
 			get { return class_ref; }
 		}
 
-		protected override Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			get { return typeof (ScriptIntrinsicBlur); }
+		}
+
+		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicBlur;", "")]
+		public static unsafe ScriptIntrinsicBlur Create (RenderScript rs, Element e)
+		{
+			if (id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicBlur;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				return Java.Lang.Object.GetObject<ScriptIntrinsicBlur> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -137,6 +151,22 @@ namespace Android.Support.V8.Renderscript {
 			__this.ForEach (aout);
 		}
 
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEach (Allocation aout)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (aout);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetInput_Landroid_support_v8_renderscript_Allocation_Handler ()
 		{
 			if (cb_setInput_Landroid_support_v8_renderscript_Allocation_ == null)
@@ -155,6 +185,22 @@ namespace Android.Support.V8.Renderscript {
 			__this.SetInput (ain);
 		}
 
+		[Register ("setInput", "(Landroid/support/v8/renderscript/Allocation;)V", "GetSetInput_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void SetInput (Allocation ain)
+		{
+			if (id_setInput_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_setInput_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "setInput", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (ain);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setInput_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInput", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetRadius_FHandler ()
 		{
 			if (cb_setRadius_F == null)
@@ -169,6 +215,22 @@ namespace Android.Support.V8.Renderscript {
 		{
 			ScriptIntrinsicBlur __this = Java.Lang.Object.GetObject<ScriptIntrinsicBlur> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetRadius (radius);
+		}
+
+		[Register ("setRadius", "(F)V", "GetSetRadius_FHandler")]
+		public virtual unsafe void SetRadius (float radius)
+		{
+			if (id_setRadius_F == IntPtr.Zero)
+				id_setRadius_F = JNIEnv.GetMethodID (class_ref, "setRadius", "(F)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (radius);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setRadius_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRadius", "(F)V"), __args);
+			} finally {
+			}
 		}
 	}
 }

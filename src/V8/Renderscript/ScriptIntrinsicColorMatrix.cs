@@ -49,8 +49,22 @@ namespace Android.Support.V8.Renderscript {
 			get { return class_ref; }
 		}
 
-		protected override Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			get { return typeof (ScriptIntrinsicColorMatrix); }
+		}
+
+		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicColorMatrix;", "")]
+		public static unsafe ScriptIntrinsicColorMatrix Create (RenderScript rs, Element e)
+		{
+			if (id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicColorMatrix;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				return Java.Lang.Object.GetObject<ScriptIntrinsicColorMatrix> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -108,6 +122,23 @@ namespace Android.Support.V8.Renderscript {
 			__this.ForEach (ain, aout);
 		}
 
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEach (Allocation ain, Allocation aout)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_Handler ()
 		{
 			if (cb_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_ == null)
@@ -128,6 +159,24 @@ namespace Android.Support.V8.Renderscript {
 			__this.ForEach (ain, aout, opt);
 		}
 
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_Handler")]
+		public virtual unsafe void ForEach (Allocation ain, Allocation aout, Script.LaunchOptions opt)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				__args [2] = new JValue (opt);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetAdd_Landroid_support_v8_renderscript_Float4_Handler ()
 		{
 			if (cb_setAdd_Landroid_support_v8_renderscript_Float4_ == null)
@@ -146,6 +195,22 @@ namespace Android.Support.V8.Renderscript {
 			__this.SetAdd (fValue);
 		}
 
+		[Register ("setAdd", "(Landroid/support/v8/renderscript/Float4;)V", "GetSetAdd_Landroid_support_v8_renderscript_Float4_Handler")]
+		public virtual unsafe void SetAdd (Float4 fValue)
+		{
+			if (id_setAdd_Landroid_support_v8_renderscript_Float4_ == IntPtr.Zero)
+				id_setAdd_Landroid_support_v8_renderscript_Float4_ = JNIEnv.GetMethodID (class_ref, "setAdd", "(Landroid/support/v8/renderscript/Float4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (fValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAdd_Landroid_support_v8_renderscript_Float4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAdd", "(Landroid/support/v8/renderscript/Float4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetAdd_FFFFHandler ()
 		{
 			if (cb_setAdd_FFFF == null)
@@ -161,6 +226,25 @@ namespace Android.Support.V8.Renderscript {
 		{
 			ScriptIntrinsicColorMatrix __this = Java.Lang.Object.GetObject<ScriptIntrinsicColorMatrix> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetAdd (rValue, gValue, bValue, aValue);
+		}
+
+		[Register ("setAdd", "(FFFF)V", "GetSetAdd_FFFFHandler")]
+		public virtual unsafe void SetAdd (float rValue, float gValue, float bValue, float aValue)
+		{
+			if (id_setAdd_FFFF == IntPtr.Zero)
+				id_setAdd_FFFF = JNIEnv.GetMethodID (class_ref, "setAdd", "(FFFF)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rValue);
+				__args [1] = new JValue (gValue);
+				__args [2] = new JValue (bValue);
+				__args [3] = new JValue (aValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAdd_FFFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAdd", "(FFFF)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetColorMatrix_Landroid_support_v8_renderscript_Matrix3f_Handler ()
@@ -181,6 +265,22 @@ namespace Android.Support.V8.Renderscript {
 			__this.SetColorMatrix (mValue);
 		}
 
+		[Register ("setColorMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V", "GetSetColorMatrix_Landroid_support_v8_renderscript_Matrix3f_Handler")]
+		public virtual unsafe void SetColorMatrix (Matrix3f mValue)
+		{
+			if (id_setColorMatrix_Landroid_support_v8_renderscript_Matrix3f_ == IntPtr.Zero)
+				id_setColorMatrix_Landroid_support_v8_renderscript_Matrix3f_ = JNIEnv.GetMethodID (class_ref, "setColorMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (mValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColorMatrix_Landroid_support_v8_renderscript_Matrix3f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColorMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetColorMatrix_Landroid_support_v8_renderscript_Matrix4f_Handler ()
 		{
 			if (cb_setColorMatrix_Landroid_support_v8_renderscript_Matrix4f_ == null)
@@ -193,6 +293,22 @@ namespace Android.Support.V8.Renderscript {
 			ScriptIntrinsicColorMatrix __this = Java.Lang.Object.GetObject<ScriptIntrinsicColorMatrix> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Matrix4f mValue = Java.Lang.Object.GetObject<Matrix4f> (native_mValue, JniHandleOwnership.DoNotTransfer);
 			__this.SetColorMatrix (mValue);
+		}
+
+		[Register ("setColorMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V", "GetSetColorMatrix_Landroid_support_v8_renderscript_Matrix4f_Handler")]
+		public virtual unsafe void SetColorMatrix (Matrix4f mValue)
+		{
+			if (id_setColorMatrix_Landroid_support_v8_renderscript_Matrix4f_ == IntPtr.Zero)
+				id_setColorMatrix_Landroid_support_v8_renderscript_Matrix4f_ = JNIEnv.GetMethodID (class_ref, "setColorMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (mValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColorMatrix_Landroid_support_v8_renderscript_Matrix4f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColorMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetGreyscaleHandler ()
