@@ -704,8 +704,38 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_;
+		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicBlend;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.ScriptIntrinsicBlend Create (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e)
+		{
+			if (id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicBlend;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.ScriptIntrinsicBlend> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_forEachAdd_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachAdd", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachAdd_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachAdd (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachAdd_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachAdd_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachAdd", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachAdd_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachAdd", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Cached delegate for the forEachAdd callback. It is kept in a static so the native
 		/// pointer given to Java stays valid.
@@ -741,6 +771,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachClear_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachClear", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachClear_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachClear (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachClear_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachClear_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachClear", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachClear_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachClear", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachClear callback delegate.
 		/// </summary>
@@ -770,6 +817,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachDst_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachDst", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachDst_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachDst (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachDst_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachDst_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachDst", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachDst_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachDst", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachDst callback delegate.
 		/// </summary>
@@ -798,6 +862,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachDstAtop_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachDstAtop", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachDstAtop_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachDstAtop (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachDstAtop_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachDstAtop_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachDstAtop", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachDstAtop_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachDstAtop", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachDstAtop callback delegate.
 		/// </summary>
@@ -826,6 +907,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachDstIn_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachDstIn", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachDstIn_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachDstIn (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachDstIn_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachDstIn_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachDstIn", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachDstIn_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachDstIn", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachDstIn callback delegate.
 		/// </summary>
@@ -855,6 +953,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachDstOut_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachDstOut", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachDstOut_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachDstOut (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachDstOut_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachDstOut_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachDstOut", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachDstOut_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachDstOut", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachDstOut callback delegate.
 		/// </summary>
@@ -883,6 +998,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachDstOver_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachDstOver", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachDstOver_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachDstOver (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachDstOver_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachDstOver_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachDstOver", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachDstOver_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachDstOver", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachDstOver callback delegate.
 		/// </summary>
@@ -911,6 +1043,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachMultiply_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachMultiply", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachMultiply_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachMultiply (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachMultiply_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachMultiply_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachMultiply", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachMultiply_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachMultiply", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachMultiply callback delegate.
 		/// </summary>
@@ -939,6 +1088,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachSrc_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachSrc", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachSrc_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachSrc (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachSrc_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachSrc_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachSrc", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachSrc_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachSrc", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachSrc callback delegate.
 		/// </summary>
@@ -967,6 +1133,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachSrcAtop_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachSrcAtop", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachSrcAtop_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachSrcAtop (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachSrcAtop_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachSrcAtop_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachSrcAtop", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachSrcAtop_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachSrcAtop", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachSrcAtop callback delegate.
 		/// </summary>
@@ -995,6 +1178,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachSrcIn_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachSrcIn", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachSrcIn_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachSrcIn (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachSrcIn_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachSrcIn_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachSrcIn", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachSrcIn_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachSrcIn", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachSrcIn callback delegate.
 		/// </summary>
@@ -1023,6 +1223,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachSrcOut_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachSrcOut", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachSrcOut_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachSrcOut (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachSrcOut_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachSrcOut_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachSrcOut", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachSrcOut_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachSrcOut", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachSrcOut callback delegate.
 		/// </summary>
@@ -1051,6 +1268,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachSrcOver_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachSrcOver", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachSrcOver_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachSrcOver (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachSrcOver_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachSrcOver_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachSrcOver", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachSrcOver_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachSrcOver", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachSrcOver callback delegate.
 		/// </summary>
@@ -1079,6 +1313,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachSubtract_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachSubtract", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachSubtract_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachSubtract (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachSubtract_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachSubtract_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachSubtract", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachSubtract_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachSubtract", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachSubtract callback delegate.
 		/// </summary>
@@ -1108,6 +1359,23 @@ namespace Android.Support.V8.Renderscript {
 #pragma warning restore 0169
 
 		static IntPtr id_forEachXor_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+		[Register ("forEachXor", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEachXor_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEachXor (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEachXor_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEachXor_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEachXor", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEachXor_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEachXor", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Static root for the forEachXor callback delegate.
 		/// </summary>

@@ -160,6 +160,39 @@ namespace Android.Support.V8.Renderscript {
 			}
 		}
 
+		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicHistogram;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.ScriptIntrinsicHistogram Create (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e)
+		{
+			if (id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicHistogram;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.ScriptIntrinsicHistogram> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("setDotCoefficients", "(FFFF)V", "GetSetDotCoefficients_FFFFHandler")]
+		public virtual unsafe void SetDotCoefficients (float r, float g, float b, float a)
+		{
+			if (id_setDotCoefficients_FFFF == IntPtr.Zero)
+				id_setDotCoefficients_FFFF = JNIEnv.GetMethodID (class_ref, "setDotCoefficients", "(FFFF)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (r);
+				__args [1] = new JValue (g);
+				__args [2] = new JValue (b);
+				__args [3] = new JValue (a);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDotCoefficients_FFFF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotCoefficients", "(FFFF)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Handler getter for setDotCoefficients; returns a cached delegate that forwards to the
 		/// managed SetDotCoefficients.
@@ -182,6 +215,22 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEach (global::Android.Support.V8.Renderscript.Allocation ain)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (ain);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetForEach_Landroid_support_v8_renderscript_Allocation_Handler ()
 		{
 			if (cb_forEach_Landroid_support_v8_renderscript_Allocation_ == null)
@@ -200,6 +249,23 @@ namespace Android.Support.V8.Renderscript {
 			__this.ForEach (p0);
 		}
 		#pragma warning restore 0169
+
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_Handler")]
+		public virtual unsafe void ForEach (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Script.LaunchOptions opt)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (opt);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_Handler ()
 		{
@@ -221,6 +287,22 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		[Register ("forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Dot_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEach_Dot (global::Android.Support.V8.Renderscript.Allocation ain)
+		{
+			if (id_forEach_Dot_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEach_Dot_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (ain);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEach_Dot_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetForEach_Dot_Landroid_support_v8_renderscript_Allocation_Handler ()
 		{
 			if (cb_forEach_Dot_Landroid_support_v8_renderscript_Allocation_ == null)
@@ -240,6 +322,23 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		[Register ("forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V", "GetForEach_Dot_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_Handler")]
+		public virtual unsafe void ForEach_Dot (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Script.LaunchOptions opt)
+		{
+			if (id_forEach_Dot_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_ == IntPtr.Zero)
+				id_forEach_Dot_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_ = JNIEnv.GetMethodID (class_ref, "forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (opt);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEach_Dot_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetForEach_Dot_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_Handler ()
 		{
 			if (cb_forEach_Dot_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_ == null)
@@ -255,6 +354,22 @@ namespace Android.Support.V8.Renderscript {
 			__this.ForEach_Dot (p0, p1);
 		}
 		#pragma warning restore 0169
+
+		[Register ("setOutput", "(Landroid/support/v8/renderscript/Allocation;)V", "GetSetOutput_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void SetOutput (global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_setOutput_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_setOutput_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "setOutput", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOutput_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutput", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetSetOutput_Landroid_support_v8_renderscript_Allocation_Handler ()
 		{

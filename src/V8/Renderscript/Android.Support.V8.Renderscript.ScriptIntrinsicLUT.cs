@@ -97,6 +97,37 @@ namespace Android.Support.V8.Renderscript {
 			}
 		}
 
+		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicLUT;", "")]
+		public static unsafe global::Android.Support.V8.Renderscript.ScriptIntrinsicLUT Create (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e)
+		{
+			if (id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicLUT;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.ScriptIntrinsicLUT> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEach (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler ()
 		{
 			if (cb_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == null)
@@ -117,6 +148,23 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		[Register ("setAlpha", "(II)V", "GetSetAlpha_IIHandler")]
+		public virtual unsafe void SetAlpha (int index, int value)
+		{
+			if (id_setAlpha_II == IntPtr.Zero)
+				id_setAlpha_II = JNIEnv.GetMethodID (class_ref, "setAlpha", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (value);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAlpha_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAlpha", "(II)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetAlpha_IIHandler ()
 		{
 			if (cb_setAlpha_II == null)
@@ -135,6 +183,23 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		[Register ("setBlue", "(II)V", "GetSetBlue_IIHandler")]
+		public virtual unsafe void SetBlue (int index, int value)
+		{
+			if (id_setBlue_II == IntPtr.Zero)
+				id_setBlue_II = JNIEnv.GetMethodID (class_ref, "setBlue", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (value);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBlue_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBlue", "(II)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetBlue_IIHandler ()
 		{
 			if (cb_setBlue_II == null)
@@ -152,6 +217,23 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		[Register ("setGreen", "(II)V", "GetSetGreen_IIHandler")]
+		public virtual unsafe void SetGreen (int index, int value)
+		{
+			if (id_setGreen_II == IntPtr.Zero)
+				id_setGreen_II = JNIEnv.GetMethodID (class_ref, "setGreen", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (value);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setGreen_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGreen", "(II)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetGreen_IIHandler ()
 		{
 			if (cb_setGreen_II == null)
@@ -168,6 +250,23 @@ namespace Android.Support.V8.Renderscript {
 			__this.SetGreen (index, value);
 		}
 		#pragma warning restore 0169
+
+		[Register ("setRed", "(II)V", "GetSetRed_IIHandler")]
+		public virtual unsafe void SetRed (int index, int value)
+		{
+			if (id_setRed_II == IntPtr.Zero)
+				id_setRed_II = JNIEnv.GetMethodID (class_ref, "setRed", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (value);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRed_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRed", "(II)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetSetRed_IIHandler ()
 		{
