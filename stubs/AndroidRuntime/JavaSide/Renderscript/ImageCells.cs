@@ -53,29 +53,71 @@ namespace JavaSide.Renderscript {
 				BitConverter.TryWriteBytes (a.Data.AsSpan (at), v);
 		}
 
-		/// <summary>out = the sum of coefficient × neighbour over a size × size window, coefficients row by row
-		/// from the top-left; only the cells the options cover are written.</summary>
-		public static void Convolve (JAllocation ain, JAllocation aout, float[] k, int size, JLaunchOptions opt)
-		{
-			int r = size / 2;
-			for (int y = 0; y < Height (ain); y++)
-				for (int x = 0; x < Width (ain); x++) {
-					if (!JLaunchOptions.Covers (opt, x, y))
-						continue;
-					for (int c = 0; c < ain.Element.VectorSize; c++) {
-						float v = 0;
-						for (int j = 0; j < size; j++)
-							for (int i = 0; i < size; i++)
-								v += k [j * size + i] * Get (ain, x + i - r, y + j - r, c);
-						Set (aout, x, y, c, v);
-					}
-				}
-		}
-
 		/// <summary>The elements a convolution takes: 8-bit or float, 1 to 4 components.</summary>
 		public static readonly (JDataType, int)[] ConvolveElements = {
 			(JDataType.UNSIGNED_8, 1), (JDataType.UNSIGNED_8, 2), (JDataType.UNSIGNED_8, 3), (JDataType.UNSIGNED_8, 4),
 			(JDataType.FLOAT_32, 1), (JDataType.FLOAT_32, 2), (JDataType.FLOAT_32, 3), (JDataType.FLOAT_32, 4),
 		};
+	}
+
+	/// <summary>What Convolve3x3 and Convolve5x5 share: a size × size kernel over the input, edges clamped.</summary>
+	public abstract class JScriptIntrinsicConvolve : JScriptIntrinsic {
+		const string P = "Landroid/support/v8/renderscript/";
+		readonly JElement element;
+		readonly int size;
+		readonly float[] coefficients;
+		JAllocation input;
+		JKernelID kernel;
+		JFieldID field;
+
+		protected JScriptIntrinsicConvolve (JRenderScript rs, JElement e, int size) : base (rs)
+		{
+			element = e;
+			this.size = size;
+			coefficients = new float [size * size];
+		}
+
+		[JavaMember ("setCoefficients", "([F)V")]
+		public void setCoefficients (float[] v)
+		{
+			if (v == null || v.Length < coefficients.Length)
+				throw new JRSIllegalArgumentException ($"Convolve{size}x{size} takes {coefficients.Length} coefficients.");
+			Array.Copy (v, coefficients, coefficients.Length);
+		}
+
+		[JavaMember ("setInput", "(" + P + "Allocation;)V")]
+		public void setInput (JAllocation ain) => input = ain;
+
+		[JavaMember ("forEach", "(" + P + "Allocation;)V")]
+		public void forEach (JAllocation aout) => Launch (aout, null);
+
+		[JavaMember ("forEach", "(" + P + "Allocation;" + P + "Script$LaunchOptions;)V")]
+		public void forEach (JAllocation aout, JLaunchOptions opt) => Launch (aout, opt);
+
+		/// <summary>out = the sum of coefficient × neighbour, coefficients row by row from the top-left; only the
+		/// cells the options cover are written.</summary>
+		void Launch (JAllocation aout, JLaunchOptions opt)
+		{
+			ImageCells.CheckLaunch (this, element, input, aout);
+			int r = size / 2;
+			for (int y = 0; y < ImageCells.Height (input); y++)
+				for (int x = 0; x < ImageCells.Width (input); x++) {
+					if (!JLaunchOptions.Covers (opt, x, y))
+						continue;
+					for (int c = 0; c < input.Element.VectorSize; c++) {
+						float v = 0;
+						for (int j = 0; j < size; j++)
+							for (int i = 0; i < size; i++)
+								v += coefficients [j * size + i] * ImageCells.Get (input, x + i - r, y + j - r, c);
+						ImageCells.Set (aout, x, y, c, v);
+					}
+				}
+		}
+
+		[JavaMember ("getKernelID", "()" + P + "Script$KernelID;")]
+		public JKernelID getKernelID () => kernel ??= new JKernelID (RS);
+
+		[JavaMember ("getFieldID_Input", "()" + P + "Script$FieldID;")]
+		public JFieldID getFieldID_Input () => field ??= new JFieldID (RS);
 	}
 }
