@@ -320,7 +320,7 @@ namespace JavaSide {
 
 		// ---- objects ----
 
-		public static unsafe IntPtr AllocObject (IntPtr cls)
+		public static IntPtr AllocObject (IntPtr cls)
 		{
 			var c = ClassOfHandle (cls);
 			return NewRef (RuntimeHelpers.GetUninitializedObject (c.Type));
