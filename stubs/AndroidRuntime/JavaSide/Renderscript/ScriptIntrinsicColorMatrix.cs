@@ -1,4 +1,4 @@
-// Stand-in for the Android runtime: the Java side of ScriptIntrinsicColorMatrix, out = in × matrix + add per pixel.
+// Stand-in for the Android runtime: the Java side of ScriptIntrinsicColorMatrix, out = matrix × in + add per pixel.
 using System;
 
 namespace JavaSide.Renderscript {
@@ -7,7 +7,7 @@ namespace JavaSide.Renderscript {
 	public class JScriptIntrinsicColorMatrix : JScriptIntrinsic {
 		const string P = "Landroid/support/v8/renderscript/";
 		readonly JElement element;
-		// Column-major as Matrix4f: output channel c is Σ in[r] × mat[c * 4 + r].
+		// Column-major as Matrix4f: output channel r is Σ in[c] × mat[c * 4 + r].
 		readonly float[] mat = { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
 		readonly float[] add = new float [4];
 		JKernelID kernel;
@@ -44,16 +44,23 @@ namespace JavaSide.Renderscript {
 		const float Kr = 0.299f, Kg = 0.587f, Kb = 0.114f;
 
 		[JavaMember ("setGreyscale", "()V")]
-		public void setGreyscale () => SetRgb (Kr, Kg, Kb, Kr, Kg, Kb, Kr, Kg, Kb);
+		public void setGreyscale () => SetRgbRows (Kr, Kg, Kb, Kr, Kg, Kb, Kr, Kg, Kb);
 
 		[JavaMember ("setRGBtoYUV", "()V")]
-		public void setRGBtoYUV () => SetRgb (Kr, Kg, Kb, -0.14713f, -0.28886f, 0.436f, 0.615f, -0.51499f, -0.10001f);
+		public void setRGBtoYUV () => SetRgbRows (Kr, Kg, Kb, -0.14713f, -0.28886f, 0.436f, 0.615f, -0.51499f, -0.10001f);
 
 		[JavaMember ("setYUVtoRGB", "()V")]
-		public void setYUVtoRGB () => SetRgb (1, 0, 1.13983f, 1, -0.39465f, -0.5806f, 1, 2.03211f, 0);
+		public void setYUVtoRGB () => SetRgbRows (1, 0, 1.13983f, 1, -0.39465f, -0.5806f, 1, 2.03211f, 0);
 
-		/// <summary>Output c's weight on input r at w[c * 3 + r], as in Matrix3f's columns; alpha passes through.</summary>
-		void SetRgb (params float[] w)
+		/// <summary>Output r's weight on input c at w[r * 3 + c]; alpha passes through.</summary>
+		void SetRgbRows (params float[] w)
+		{
+			MatrixMath.Transpose (w, 3);
+			SetRgb (w);
+		}
+
+		/// <summary>Column c, row r at w[c * 3 + r], as in Matrix3f; alpha passes through.</summary>
+		void SetRgb (float[] w)
 		{
 			for (int c = 0; c < 4; c++)
 				for (int r = 0; r < 4; r++)
@@ -79,7 +86,7 @@ namespace JavaSide.Renderscript {
 					for (int c = 0; c < 4; c++) {
 						float o = add [c];
 						for (int r = 0; r < 4; r++)
-							o += v [r] * mat [c * 4 + r];
+							o += v [r] * mat [r * 4 + c];
 						ImageCells.Set (aout, x, y, c, Math.Clamp (o, 0, 1) * 255);
 					}
 				}
