@@ -76,13 +76,24 @@ namespace Renderscript.Tests {
 			var histogram = ScriptIntrinsicHistogram.Create (rs, Element.U8_4 (rs));
 			var output = Allocation.CreateSized (rs, Element.I32_4 (rs), 256);
 			histogram.SetOutput (output);
-			histogram.ForEach (Rgba (1, 2, 3, 4, 1, 5, 3, 4, 7, 2, 3, 9));
+			var image = Rgba (1, 2, 3, 4, 1, 5, 3, 4, 7, 2, 3, 9);
+			histogram.ForEach (image);
 			var counts = Counts (output, 4);
 			Assert.Equal ((2, 1), (counts [1 * 4 + 0], counts [7 * 4 + 0]));
 			Assert.Equal ((2, 1), (counts [2 * 4 + 1], counts [5 * 4 + 1]));
 			Assert.Equal (3, counts [3 * 4 + 2]);
 			Assert.Equal ((2, 1), (counts [4 * 4 + 3], counts [9 * 4 + 3]));
 			Assert.Equal (12, counts.Sum ());
+
+			// A narrower output counts the first channels only; I32_3 cells are padded to four ints.
+			histogram.SetOutput (output = Allocation.CreateSized (rs, Element.I32_3 (rs), 256));
+			histogram.ForEach (image);
+			counts = Counts (output, 4);
+			Assert.Equal ((3, 0, 9), (counts [3 * 4 + 2], counts [4 * 4 + 3], counts.Sum ()));
+			histogram.SetOutput (output = Allocation.CreateSized (rs, Element.I32 (rs), 256));
+			histogram.ForEach (image);
+			counts = Counts (output, 1);
+			Assert.Equal ((2, 1, 3), (counts [1], counts [7], counts.Sum ()));
 		}
 
 		[Fact]
@@ -129,6 +140,8 @@ namespace Renderscript.Tests {
 			Assert.Throws<RSInvalidStateException> (() => histogram.ForEach (Rgba (1, 2, 3, 4)));
 			histogram.SetOutput (Allocation.CreateSized (rs, Element.I32_4 (rs), 256));
 			Assert.Throws<RSIllegalArgumentException> (() => histogram.ForEach_Dot (Rgba (1, 2, 3, 4)));
+			// An output wider than the input.
+			Assert.Throws<RSIllegalArgumentException> (() => histogram.ForEach (Cells (Element.U8_2 (rs), 1, 2)));
 			Assert.Throws<RSIllegalArgumentException> (() => ScriptIntrinsicHistogram.Create (rs, Element.F32 (rs)));
 		}
 
