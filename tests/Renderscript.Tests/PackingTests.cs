@@ -6,60 +6,64 @@ namespace Renderscript.Tests {
 
 	public class PackingTests {
 
-		// Largest alignment first, so no padding sits between values and every sub lands on its value.
+		// Each value but the first aligns to its size, so padding sits before most of them.
 		static FieldPacker PackMix ()
 		{
-			var fp = new FieldPacker (114);
+			var fp = new FieldPacker (160);
+			fp.AddBoolean (true);
+			fp.AddMatrix (new Matrix3f (new float[] { 1, 2, 3, 4, 5, 6, 7, 8, 9 }));
+			fp.AddI8 ((sbyte) -100);
+			fp.AddI32 (-123456);
+			fp.AddI8 (new Byte2 (-7, 9));
 			fp.AddF64 (new Double2 (1.5, -2.25));
+			fp.AddI16 ((short) 4242);
 			fp.AddF32 (new Float3 (1f, 2f, 3f));
+			fp.AddI16 (new Short2 (-3, 300));
 			fp.AddI64 (new Long2 (long.MinValue, 7));
 			fp.AddF32 (new Float4 (-1f, 0.5f, 8f, 1e-3f));
-			fp.AddMatrix (new Matrix3f (new float[] { 1, 2, 3, 4, 5, 6, 7, 8, 9 }));
-			fp.AddI32 (-123456);
-			fp.AddI16 (new Short2 (-3, 300));
-			fp.AddI16 ((short) 4242);
-			fp.AddI8 (new Byte2 (-7, 9));
-			fp.AddI8 ((sbyte) -100);
-			fp.AddBoolean (true);
 			return fp;
-		}
-
-		static void UnpackMix (FieldPacker fp)
-		{
-			Assert.True (fp.SubBoolean ());
-			Assert.Equal (-100, fp.SubI8 ());
-			var b = fp.SubByte2 ();
-			Assert.Equal ((-7, 9), ((int) b.X, (int) b.Y));
-			Assert.Equal (4242, fp.SubI16 ());
-			var s = fp.SubShort2 ();
-			Assert.Equal ((-3, 300), ((int) s.X, (int) s.Y));
-			Assert.Equal (-123456, fp.SubI32 ());
-			Assert.Equal (new float[] { 1, 2, 3, 4, 5, 6, 7, 8, 9 }, fp.SubMatrix3f ().GetArray ());
-			var f4 = fp.SubFloat4 ();
-			Assert.Equal ((-1f, 0.5f, 8f, 1e-3f), (f4.X, f4.Y, f4.Z, f4.W));
-			var l = fp.SubLong2 ();
-			Assert.Equal ((long.MinValue, 7L), (l.X, l.Y));
-			var f3 = fp.SubFloat3 ();
-			Assert.Equal ((1f, 2f, 3f), (f3.X, f3.Y, f3.Z));
-			var d = fp.SubDouble2 ();
-			Assert.Equal ((1.5, -2.25), (d.X, d.Y));
-			Assert.Equal (0, fp.Pos);
 		}
 
 		[Fact]
 		public void MixedValuesComeBackInReverseOrderThroughTheSubs ()
 		{
 			var fp = PackMix ();
-			Assert.Equal (114, fp.Pos);
-			UnpackMix (fp);
+			Assert.Equal (160, fp.Pos);
+			var f4 = fp.SubFloat4 ();
+			Assert.Equal ((-1f, 0.5f, 8f, 1e-3f), (f4.X, f4.Y, f4.Z, f4.W));
+			var l = fp.SubLong2 ();
+			Assert.Equal ((long.MinValue, 7L), (l.X, l.Y));
+			var s = fp.SubShort2 ();
+			Assert.Equal ((-3, 300), ((int) s.X, (int) s.Y));
+			var f3 = fp.SubFloat3 ();
+			Assert.Equal ((1f, 2f, 3f), (f3.X, f3.Y, f3.Z));
+			Assert.Equal (4242, fp.SubI16 ());
+			var d = fp.SubDouble2 ();
+			Assert.Equal ((1.5, -2.25), (d.X, d.Y));
+			var b = fp.SubByte2 ();
+			Assert.Equal ((-7, 9), ((int) b.X, (int) b.Y));
+			Assert.Equal (-123456, fp.SubI32 ());
+			Assert.Equal (-100, fp.SubI8 ());
+			Assert.Equal (new float[] { 1, 2, 3, 4, 5, 6, 7, 8, 9 }, fp.SubMatrix3f ().GetArray ());
+			Assert.True (fp.SubBoolean ());
+			Assert.Equal (0, fp.Pos);
 		}
 
 		[Fact]
-		public void PackerMadeFromTheBytesUnpacksTheSameValues ()
+		public void PackerMadeFromTheBytesStartsAtTheEndAndAlignsBackToEachValue ()
 		{
-			var fp = new FieldPacker (PackMix ().GetData ());
-			Assert.Equal (114, fp.Pos);
-			UnpackMix (fp);
+			var packed = new FieldPacker (15);
+			packed.AddF64 (1.5);
+			packed.AddI32 (-123456);
+			packed.AddI16 ((short) 4242);
+			packed.AddI8 ((sbyte) -100);
+			var fp = new FieldPacker (packed.GetData ());
+			Assert.Equal (15, fp.Pos);
+			Assert.Equal (-100, fp.SubI8 ());
+			Assert.Equal (4242, fp.SubI16 ());
+			Assert.Equal (-123456, fp.SubI32 ());
+			Assert.Equal (1.5, fp.SubF64 ());
+			Assert.Equal (0, fp.Pos);
 		}
 
 		[Fact]
@@ -106,6 +110,15 @@ namespace Renderscript.Tests {
 			Assert.Equal (1, fp.SubI8 ());
 			fp.Reset (16);
 			Assert.Equal (16, fp.Pos);
+
+			// Subalign steps back over the padding that Align skipped.
+			fp = new FieldPacker (8);
+			fp.AddI8 ((sbyte) 5);
+			fp.Align (4);
+			fp.AddI8 ((sbyte) 7);
+			Assert.Equal (7, fp.SubI8 ());
+			fp.Subalign (4);
+			Assert.Equal ((5, 0), (fp.SubI8 (), fp.Pos));
 		}
 
 		[Fact]

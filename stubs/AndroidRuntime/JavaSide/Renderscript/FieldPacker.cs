@@ -1,6 +1,7 @@
 // Stand-in for the Android runtime: the Java side of FieldPacker, a little-endian byte buffer with a position.
 using System;
 using System.Buffers.Binary;
+using System.Collections.Generic;
 using JavaSide.Lang;
 
 namespace JavaSide.Renderscript {
@@ -9,6 +10,8 @@ namespace JavaSide.Renderscript {
 	public partial class JFieldPacker : JObject {
 		public byte[] Data;
 		public int Pos;
+		// Where each add and align started and ended, so the subs and subalign step back over the same padding.
+		readonly Stack<(int From, int To, bool Align)> steps = new ();
 
 		const string P = "Landroid/support/v8/renderscript/";
 
@@ -41,6 +44,7 @@ namespace JavaSide.Renderscript {
 			if (to > Data.Length)
 				throw new JRSIllegalArgumentException ("Aligning to " + v + " passes the end of the buffer (" + Data.Length + " bytes).");
 			Array.Clear (Data, Pos, to - Pos);
+			steps.Push ((Pos, to, true));
 			Pos = to;
 		}
 
@@ -48,7 +52,10 @@ namespace JavaSide.Renderscript {
 		public void subalign (int v)
 		{
 			CheckPowerOfTwo (v);
-			Pos &= ~(v - 1);
+			if (steps.TryPeek (out var s) && s.Align && s.To == Pos)
+				Pos = steps.Pop ().From;
+			else
+				Pos &= ~(v - 1);
 		}
 
 		[JavaMember ("skip", "(I)V")]
@@ -61,13 +68,14 @@ namespace JavaSide.Renderscript {
 		}
 
 		[JavaMember ("reset", "()V")]
-		public void reset () => Pos = 0;
+		public void reset () => reset (0);
 
 		[JavaMember ("reset", "(I)V")]
 		public void reset (int i)
 		{
 			if (i < 0 || i > Data.Length)
 				throw new JRSIllegalArgumentException ("out of range argument: " + i);
+			steps.Clear ();
 			Pos = i;
 		}
 
@@ -78,17 +86,20 @@ namespace JavaSide.Renderscript {
 			if (at + size > Data.Length)
 				throw new JRSIllegalArgumentException ("Writing " + size + " bytes at " + at + " passes the end of the buffer (" + Data.Length + " bytes).");
 			Array.Clear (Data, Pos, at + size - Pos);
+			steps.Push ((Pos, at + size, false));
 			Pos = at + size;
 			return Data.AsSpan (at, size);
 		}
 
-		/// <summary>The mirror of Put: aligns back to size, steps back over the value and gives its bytes.</summary>
+		/// <summary>The mirror of Put: steps back over the value and the padding its add skipped, and gives its bytes.
+		/// Where no add ends here (a packer made from bytes), aligns back to size first.</summary>
 		ReadOnlySpan<byte> Take (int size)
 		{
-			int at = (Pos & ~(size - 1)) - size;
+			bool added = steps.TryPeek (out var s) && !s.Align && s.To == Pos;
+			int at = added ? Pos - size : (Pos & ~(size - 1)) - size;
 			if (at < 0)
 				throw new JRSIllegalArgumentException ("Reading " + size + " bytes before " + Pos + " passes the start of the buffer.");
-			Pos = at;
+			Pos = added ? steps.Pop ().From : at;
 			return Data.AsSpan (at, size);
 		}
 
@@ -235,13 +246,11 @@ namespace JavaSide.Renderscript {
 		// The floats of a matrix sit back to back, each aligned as a float.
 		float[] TakeMatrix (int n)
 		{
-			int at = (Pos & ~3) - n * 4;
-			if (at < 0)
+			if ((Pos & ~3) - n * 4 < 0)
 				throw new JRSIllegalArgumentException ("Reading a " + n + "-float matrix before " + Pos + " passes the start of the buffer.");
-			Pos = at;
 			var c = new float [n];
-			for (int i = 0; i < n; i++)
-				c [i] = BinaryPrimitives.ReadSingleLittleEndian (Data.AsSpan (Pos + i * 4));
+			for (int i = n - 1; i >= 0; i--)
+				c [i] = TakeF32 (1) [0];
 			return c;
 		}
 
