@@ -64,6 +64,11 @@ namespace Renderscript.Tests {
 			Assert.False (Vertex ().IsCompatible (fewer));
 			Assert.True (Element.CreateVector (rs, Element.DataType.Float32, 2).IsCompatible (Element.F32_2 (rs)));
 			Assert.False (Element.F32_2 (rs).IsCompatible (Element.I32_2 (rs)));
+			// Primitives need the same size and data type only; structs need the same names too.
+			Assert.True (Element.U8 (rs).IsCompatible (Element.A_8 (rs)));
+			Assert.True (Element.U8_4 (rs).IsCompatible (Element.RGBA_8888 (rs)));
+			var renamed = new Element.Builder (rs).Add (Element.F32_3 (rs), "position").Add (Element.U8_4 (rs), "colour", 2).Add (Element.I32 (rs), "id").Create ();
+			Assert.False (Vertex ().IsCompatible (renamed));
 		}
 
 		[Theory]

@@ -90,9 +90,9 @@ namespace JavaSide.Renderscript {
 			if (e == null || IsComplex != e.IsComplex)
 				return false;
 			if (!IsComplex)
-				return Type == e.Type && Kind == e.Kind && VectorSize == e.VectorSize;
+				return Type == e.Type && BytesSize == e.BytesSize;
 			return Subs.Length == e.Subs.Length
-				&& Enumerable.Range (0, Subs.Length).All (i => ArraySizes [i] == e.ArraySizes [i] && Subs [i].isCompatible (e.Subs [i]));
+				&& Enumerable.Range (0, Subs.Length).All (i => Names [i] == e.Names [i] && ArraySizes [i] == e.ArraySizes [i] && Subs [i].isCompatible (e.Subs [i]));
 		}
 
 		/// <summary>The id of a fresh element of this layout in rs.</summary>
