@@ -64,6 +64,9 @@ namespace Renderscript.Tests {
 					Assert.Equal (bmp.GetPixel (x, y), copy.GetPixel (x, y));
 			Assert.Throws<RSIllegalArgumentException> (() => a.CopyTo (Bitmap.CreateBitmap (2, 2, Bitmap.Config.Argb8888)));
 			Assert.Throws<RSIllegalArgumentException> (() => a.CopyFrom (Bitmap.CreateBitmap (3, 2, Bitmap.Config.Alpha8)));
+			// Mipmaps made on sync to a texture are not in the Type.
+			var synced = Allocation.CreateFromBitmap (rs, bmp, Allocation.MipmapControl.MipmapOnSyncToTexture, Allocation.UsageScript);
+			Assert.Equal ((false, 6), (synced.Type.HasMipmaps, synced.Type.Count));
 		}
 
 		[Fact]
@@ -78,6 +81,7 @@ namespace Renderscript.Tests {
 			a.CopyTo (bytes);
 			Assert.Equal (new byte [] { 0, 0x7F }, bytes);
 			Assert.Equal (Element.DataKind.PixelA, a.Element.GetDataKind ());
+			Assert.Equal (Allocation.UsageScript | Allocation.UsageGraphicsTexture, a.Usage);
 		}
 
 		[Fact]

@@ -81,7 +81,7 @@ namespace JavaSide.Renderscript {
 		[JavaMember ("createFromBitmap", "(" + R + BM + MC + "I)" + A)]
 		public static JAllocation createFromBitmap (JRenderScript rs, Bitmap b, JMipmapControl mips, int usage)
 		{
-			var a = Create (rs, new JType (rs, BitmapElement (rs, b), b.Width, b.Height, 0, mips != JMipmapControl.MIPMAP_NONE, false, 0), usage);
+			var a = Create (rs, new JType (rs, BitmapElement (rs, b), b.Width, b.Height, 0, mips == JMipmapControl.MIPMAP_FULL, false, 0), usage);
 			a.Box (0, 0, 0, b.Width, b.Height, 1, a.Pixels (b, 0, b.Width, b.Height), a.Element.BytesSize, true);
 			if (mips == JMipmapControl.MIPMAP_FULL)
 				a.generateMipmaps ();
@@ -89,7 +89,8 @@ namespace JavaSide.Renderscript {
 		}
 
 		[JavaMember ("createFromBitmapResource", "(" + R + "Landroid/content/res/Resources;I)" + A)]
-		public static JAllocation createFromBitmapResource (JRenderScript rs, Resources res, int id) => createFromBitmap (rs, res.GetBitmap (id));
+		public static JAllocation createFromBitmapResource (JRenderScript rs, Resources res, int id)
+			=> createFromBitmap (rs, res.GetBitmap (id), JMipmapControl.MIPMAP_NONE, USAGE_SCRIPT | USAGE_GRAPHICS_TEXTURE);
 
 		[JavaMember ("createFromBitmapResource", "(" + R + "Landroid/content/res/Resources;I" + MC + "I)" + A)]
 		public static JAllocation createFromBitmapResource (JRenderScript rs, Resources res, int id, JMipmapControl mips, int usage)
@@ -131,7 +132,7 @@ namespace JavaSide.Renderscript {
 			int size = faces [0].Height;
 			if ((size & (size - 1)) != 0)
 				throw new JRSIllegalArgumentException ("Only power of 2 cube faces supported.");
-			var a = Create (rs, new JType (rs, BitmapElement (rs, faces [0]), size, size, 0, mips != JMipmapControl.MIPMAP_NONE, true, 0), usage);
+			var a = Create (rs, new JType (rs, BitmapElement (rs, faces [0]), size, size, 0, mips == JMipmapControl.MIPMAP_FULL, true, 0), usage);
 			for (int f = 0; f < 6; f++)
 				a.Box (0, 0, 0, size, size, 1, a.Pixels (faces [f], f * step, size, size), a.Element.BytesSize, true, f);
 			if (mips == JMipmapControl.MIPMAP_FULL)
