@@ -160,6 +160,7 @@ namespace Android.Support.V8.Renderscript {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicHistogram']/method[@name='create' and count(parameter)=2 and parameter[1][@type='android.support.v8.renderscript.RenderScript'] and parameter[2][@type='android.support.v8.renderscript.Element']]"
 		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicHistogram;", "")]
 		public static unsafe global::Android.Support.V8.Renderscript.ScriptIntrinsicHistogram Create (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e)
 		{
@@ -174,6 +175,7 @@ namespace Android.Support.V8.Renderscript {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicHistogram']/method[@name='setDotCoefficients' and count(parameter)=4 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
 		[Register ("setDotCoefficients", "(FFFF)V", "GetSetDotCoefficients_FFFFHandler")]
 		public virtual unsafe void SetDotCoefficients (float r, float g, float b, float a)
 		{
@@ -185,10 +187,10 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (g);
 				__args [2] = new JValue (b);
 				__args [3] = new JValue (a);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDotCoefficients_FFFF, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDotCoefficients_FFFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotCoefficients", "(FFFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotCoefficients", "(FFFF)V"), __args);
 			} finally {
 			}
 		}
@@ -215,6 +217,7 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicHistogram']/method[@name='forEach' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Allocation']]"
 		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Handler")]
 		public virtual unsafe void ForEach (global::Android.Support.V8.Renderscript.Allocation ain)
 		{
@@ -223,10 +226,10 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (ain);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
 			} finally {
 			}
 		}
@@ -250,6 +253,7 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicHistogram']/method[@name='forEach' and count(parameter)=2 and parameter[1][@type='android.support.v8.renderscript.Allocation'] and parameter[2][@type='android.support.v8.renderscript.Script.LaunchOptions']]"
 		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_Handler")]
 		public virtual unsafe void ForEach (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Script.LaunchOptions opt)
 		{
@@ -259,10 +263,10 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (ain);
 				__args [1] = new JValue (opt);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V"), __args);
 			} finally {
 			}
 		}
@@ -287,6 +291,7 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicHistogram']/method[@name='forEach_Dot' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Allocation']]"
 		[Register ("forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Dot_Landroid_support_v8_renderscript_Allocation_Handler")]
 		public virtual unsafe void ForEach_Dot (global::Android.Support.V8.Renderscript.Allocation ain)
 		{
@@ -295,10 +300,10 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (ain);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEach_Dot_Landroid_support_v8_renderscript_Allocation_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Dot_Landroid_support_v8_renderscript_Allocation_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
 			} finally {
 			}
 		}
@@ -322,6 +327,7 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicHistogram']/method[@name='forEach_Dot' and count(parameter)=2 and parameter[1][@type='android.support.v8.renderscript.Allocation'] and parameter[2][@type='android.support.v8.renderscript.Script.LaunchOptions']]"
 		[Register ("forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V", "GetForEach_Dot_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_Handler")]
 		public virtual unsafe void ForEach_Dot (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Script.LaunchOptions opt)
 		{
@@ -331,10 +337,10 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (ain);
 				__args [1] = new JValue (opt);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEach_Dot_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Dot_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Script_LaunchOptions_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach_Dot", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Script$LaunchOptions;)V"), __args);
 			} finally {
 			}
 		}
@@ -355,6 +361,7 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicHistogram']/method[@name='setOutput' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Allocation']]"
 		[Register ("setOutput", "(Landroid/support/v8/renderscript/Allocation;)V", "GetSetOutput_Landroid_support_v8_renderscript_Allocation_Handler")]
 		public virtual unsafe void SetOutput (global::Android.Support.V8.Renderscript.Allocation aout)
 		{
@@ -363,10 +370,10 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (aout);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOutput_Landroid_support_v8_renderscript_Allocation_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setOutput_Landroid_support_v8_renderscript_Allocation_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutput", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutput", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
 			} finally {
 			}
 		}

@@ -97,6 +97,7 @@ namespace Android.Support.V8.Renderscript {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='create' and count(parameter)=2 and parameter[1][@type='android.support.v8.renderscript.RenderScript'] and parameter[2][@type='android.support.v8.renderscript.Element']]"
 		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicLUT;", "")]
 		public static unsafe global::Android.Support.V8.Renderscript.ScriptIntrinsicLUT Create (global::Android.Support.V8.Renderscript.RenderScript rs, global::Android.Support.V8.Renderscript.Element e)
 		{
@@ -111,6 +112,7 @@ namespace Android.Support.V8.Renderscript {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='forEach' and count(parameter)=2 and parameter[1][@type='android.support.v8.renderscript.Allocation'] and parameter[2][@type='android.support.v8.renderscript.Allocation']]"
 		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
 		public virtual unsafe void ForEach (global::Android.Support.V8.Renderscript.Allocation ain, global::Android.Support.V8.Renderscript.Allocation aout)
 		{
@@ -120,10 +122,10 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (ain);
 				__args [1] = new JValue (aout);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
 			} finally {
 			}
 		}
@@ -148,6 +150,7 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='setAlpha' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("setAlpha", "(II)V", "GetSetAlpha_IIHandler")]
 		public virtual unsafe void SetAlpha (int index, int value)
 		{
@@ -157,10 +160,10 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (index);
 				__args [1] = new JValue (value);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAlpha_II, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAlpha_II, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAlpha", "(II)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAlpha", "(II)V"), __args);
 			} finally {
 			}
 		}
@@ -183,6 +186,7 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='setBlue' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("setBlue", "(II)V", "GetSetBlue_IIHandler")]
 		public virtual unsafe void SetBlue (int index, int value)
 		{
@@ -192,10 +196,10 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (index);
 				__args [1] = new JValue (value);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBlue_II, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBlue_II, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBlue", "(II)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBlue", "(II)V"), __args);
 			} finally {
 			}
 		}
@@ -217,6 +221,7 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='setGreen' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("setGreen", "(II)V", "GetSetGreen_IIHandler")]
 		public virtual unsafe void SetGreen (int index, int value)
 		{
@@ -226,10 +231,10 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (index);
 				__args [1] = new JValue (value);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setGreen_II, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setGreen_II, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGreen", "(II)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGreen", "(II)V"), __args);
 			} finally {
 			}
 		}
@@ -251,6 +256,7 @@ namespace Android.Support.V8.Renderscript {
 		}
 		#pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='setRed' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("setRed", "(II)V", "GetSetRed_IIHandler")]
 		public virtual unsafe void SetRed (int index, int value)
 		{
@@ -260,10 +266,10 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (index);
 				__args [1] = new JValue (value);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRed_II, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setRed_II, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRed", "(II)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRed", "(II)V"), __args);
 			} finally {
 			}
 		}

@@ -76,6 +76,7 @@ namespace Android.Support.V8.Renderscript {
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/android/support/v8/renderscript/Matrix3f/constructor[@name='Matrix3f' and count(parameter)=1 and parameter[1][@type='float[]']]"
 		[Register (".ctor", "([F)V", "")]
 		public unsafe Matrix3f (float[] dataArray) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -166,9 +167,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallFloatMethod (Handle, id_get_II, __args);
+					return JNIEnv.CallFloatMethod  (Handle, id_get_II, __args);
 				else
-					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(II)F"), __args);
+					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(II)F"), __args);
 			} finally {
 			}
 		}
@@ -244,9 +245,9 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (src);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_load_Landroid_support_v8_renderscript_Matrix3f_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_load_Landroid_support_v8_renderscript_Matrix3f_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
 			} finally {
 			}
 		}
@@ -319,9 +320,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (lhs);
 				__args [1] = new JValue (rhs);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadMultiply_Landroid_support_v8_renderscript_Matrix3f_Landroid_support_v8_renderscript_Matrix3f_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadMultiply_Landroid_support_v8_renderscript_Matrix3f_Landroid_support_v8_renderscript_Matrix3f_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadMultiply", "(Landroid/support/v8/renderscript/Matrix3f;Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadMultiply", "(Landroid/support/v8/renderscript/Matrix3f;Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
 			} finally {
 			}
 		}
@@ -352,9 +353,9 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rot);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadRotate_F, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadRotate_F, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRotate", "(F)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRotate", "(F)V"), __args);
 			} finally {
 			}
 		}
@@ -388,9 +389,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [2] = new JValue (y);
 				__args [3] = new JValue (z);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadRotate_FFFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadRotate_FFFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRotate", "(FFFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRotate", "(FFFF)V"), __args);
 			} finally {
 			}
 		}
@@ -422,9 +423,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadScale_FF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadScale_FF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadScale", "(FF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadScale", "(FF)V"), __args);
 			} finally {
 			}
 		}
@@ -457,9 +458,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (y);
 				__args [2] = new JValue (z);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadScale_FFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadScale_FFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadScale", "(FFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadScale", "(FFF)V"), __args);
 			} finally {
 			}
 		}
@@ -491,9 +492,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadTranslate_FF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadTranslate_FF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadTranslate", "(FF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadTranslate", "(FF)V"), __args);
 			} finally {
 			}
 		}
@@ -526,9 +527,9 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rhs);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_multiply_Landroid_support_v8_renderscript_Matrix3f_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_multiply_Landroid_support_v8_renderscript_Matrix3f_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "multiply", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "multiply", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
 			} finally {
 			}
 		}
@@ -559,9 +560,9 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rot);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_rotate_F, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_rotate_F, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(F)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(F)V"), __args);
 			} finally {
 			}
 		}
@@ -595,9 +596,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [2] = new JValue (y);
 				__args [3] = new JValue (z);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_rotate_FFFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_rotate_FFFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(FFFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(FFFF)V"), __args);
 			} finally {
 			}
 		}
@@ -629,9 +630,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_scale_FF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_scale_FF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scale", "(FF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scale", "(FF)V"), __args);
 			} finally {
 			}
 		}
@@ -664,9 +665,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (y);
 				__args [2] = new JValue (z);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_scale_FFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_scale_FFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scale", "(FFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scale", "(FFF)V"), __args);
 			} finally {
 			}
 		}
@@ -703,9 +704,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (y);
 				__args [2] = new JValue (v);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_set_IIF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_set_IIF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(IIF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(IIF)V"), __args);
 			} finally {
 			}
 		}
@@ -737,9 +738,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_translate_FF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_translate_FF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "translate", "(FF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "translate", "(FF)V"), __args);
 			} finally {
 			}
 		}

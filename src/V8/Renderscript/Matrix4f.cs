@@ -1,6 +1,7 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
+using Android.Graphics;
 
 namespace Android.Support.V8.Renderscript {
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='Matrix4f']"
@@ -150,9 +151,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallFloatMethod (Handle, id_get_II, __args);
+					return JNIEnv.CallFloatMethod  (Handle, id_get_II, __args);
 				else
-					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(II)F"), __args);
+					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(II)F"), __args);
 			} finally {
 			}
 		}
@@ -301,9 +302,9 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (src);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_load_Landroid_support_v8_renderscript_Matrix3f_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_load_Landroid_support_v8_renderscript_Matrix3f_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
 			} finally {
 			}
 		}
@@ -336,9 +337,9 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (src);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_load_Landroid_support_v8_renderscript_Matrix4f_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_load_Landroid_support_v8_renderscript_Matrix4f_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
 			} finally {
 			}
 		}
@@ -378,9 +379,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [4] = new JValue (n);
 				__args [5] = new JValue (f);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadFrustum_FFFFFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadFrustum_FFFFFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadFrustum", "(FFFFFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadFrustum", "(FFFFFF)V"), __args);
 			} finally {
 			}
 		}
@@ -454,9 +455,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (lhs);
 				__args [1] = new JValue (rhs);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadMultiply_Landroid_support_v8_renderscript_Matrix4f_Landroid_support_v8_renderscript_Matrix4f_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadMultiply_Landroid_support_v8_renderscript_Matrix4f_Landroid_support_v8_renderscript_Matrix4f_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadMultiply", "(Landroid/support/v8/renderscript/Matrix4f;Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadMultiply", "(Landroid/support/v8/renderscript/Matrix4f;Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
 			} finally {
 			}
 		}
@@ -496,9 +497,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [4] = new JValue (n);
 				__args [5] = new JValue (f);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadOrtho_FFFFFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadOrtho_FFFFFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadOrtho", "(FFFFFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadOrtho", "(FFFFFF)V"), __args);
 			} finally {
 			}
 		}
@@ -535,9 +536,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (w);
 				__args [1] = new JValue (h);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadOrthoWindow_II, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadOrthoWindow_II, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadOrthoWindow", "(II)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadOrthoWindow", "(II)V"), __args);
 			} finally {
 			}
 		}
@@ -572,9 +573,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [2] = new JValue (near);
 				__args [3] = new JValue (far);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadPerspective_FFFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadPerspective_FFFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadPerspective", "(FFFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadPerspective", "(FFFF)V"), __args);
 			} finally {
 			}
 		}
@@ -607,9 +608,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (w);
 				__args [1] = new JValue (h);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadProjectionNormalized_II, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadProjectionNormalized_II, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadProjectionNormalized", "(II)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadProjectionNormalized", "(II)V"), __args);
 			} finally {
 			}
 		}
@@ -647,9 +648,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [2] = new JValue (y);
 				__args [3] = new JValue (z);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadRotate_FFFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadRotate_FFFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRotate", "(FFFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRotate", "(FFFF)V"), __args);
 			} finally {
 			}
 		}
@@ -683,9 +684,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (y);
 				__args [2] = new JValue (z);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadScale_FFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadScale_FFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadScale", "(FFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadScale", "(FFF)V"), __args);
 			} finally {
 			}
 		}
@@ -719,9 +720,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (y);
 				__args [2] = new JValue (z);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_loadTranslate_FFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_loadTranslate_FFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadTranslate", "(FFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadTranslate", "(FFF)V"), __args);
 			} finally {
 			}
 		}
@@ -757,9 +758,9 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rhs);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_multiply_Landroid_support_v8_renderscript_Matrix4f_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_multiply_Landroid_support_v8_renderscript_Matrix4f_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "multiply", "(Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "multiply", "(Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
 			} finally {
 			}
 		}
@@ -794,9 +795,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [2] = new JValue (y);
 				__args [3] = new JValue (z);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_rotate_FFFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_rotate_FFFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(FFFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(FFFF)V"), __args);
 			} finally {
 			}
 		}
@@ -830,9 +831,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (y);
 				__args [2] = new JValue (z);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_scale_FFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_scale_FFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scale", "(FFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scale", "(FFF)V"), __args);
 			} finally {
 			}
 		}
@@ -869,9 +870,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (y);
 				__args [2] = new JValue (v);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_set_IIF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_set_IIF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(IIF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(IIF)V"), __args);
 			} finally {
 			}
 		}
@@ -905,9 +906,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (y);
 				__args [2] = new JValue (z);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_translate_FFF, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_translate_FFF, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "translate", "(FFF)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "translate", "(FFF)V"), __args);
 			} finally {
 			}
 		}

@@ -554,7 +554,7 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (ctx);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod  (class_ref, id_create_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -570,7 +570,7 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (ctx);
 				__args [1] = new JValue (ct);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod  (class_ref, id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -587,7 +587,7 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (ctx);
 				__args [1] = new JValue (ct);
 				__args [2] = new JValue (flags);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_I, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod  (class_ref, id_create_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_I, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -603,7 +603,7 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (ctx);
 				__args [1] = new JValue (sdkVersion);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_I, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod  (class_ref, id_create_Landroid_content_Context_I, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -620,7 +620,7 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (ctx);
 				__args [1] = new JValue (sdkVersion);
 				__args [2] = new JValue (ct);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod  (class_ref, id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -638,7 +638,7 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (sdkVersion);
 				__args [2] = new JValue (ct);
 				__args [3] = new JValue (flags);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_I, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod  (class_ref, id_create_Landroid_content_Context_ILandroid_support_v8_renderscript_RenderScript_ContextType_I, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -656,7 +656,7 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (ct);
 				__args [2] = new JValue (flags);
 				__args [3] = new JValue (API_number);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_createMultiContext_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_II, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createMultiContext_Landroid_content_Context_Landroid_support_v8_renderscript_RenderScript_ContextType_II, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -965,7 +965,7 @@ namespace Android.Support.V8.Renderscript {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_name);
-					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript.ContextType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript.ContextType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
 				}
@@ -1079,7 +1079,7 @@ namespace Android.Support.V8.Renderscript {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_name);
-					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript.Priority> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.RenderScript.Priority> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
 				}

@@ -189,7 +189,7 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (rs);
 				__args [1] = new JValue (e);
 				__args [2] = new JValue (dimX);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type> (JNIEnv.CallStaticObjectMethod (class_ref, id_createX_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createX_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -206,7 +206,7 @@ namespace Android.Support.V8.Renderscript {
 				__args [1] = new JValue (e);
 				__args [2] = new JValue (dimX);
 				__args [3] = new JValue (dimY);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type> (JNIEnv.CallStaticObjectMethod (class_ref, id_createXY_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createXY_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -224,7 +224,7 @@ namespace Android.Support.V8.Renderscript {
 				__args [2] = new JValue (dimX);
 				__args [3] = new JValue (dimY);
 				__args [4] = new JValue (dimZ);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type> (JNIEnv.CallStaticObjectMethod (class_ref, id_createXYZ_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_III, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createXYZ_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_III, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -256,9 +256,9 @@ namespace Android.Support.V8.Renderscript {
 				__args [0] = new JValue (mRS);
 				__args [1] = new JValue (eid);
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallLongMethod (Handle, id_getDummyType_Landroid_support_v8_renderscript_RenderScript_J, __args);
+					return JNIEnv.CallLongMethod  (Handle, id_getDummyType_Landroid_support_v8_renderscript_RenderScript_J, __args);
 				else
-					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDummyType", "(Landroid/support/v8/renderscript/RenderScript;J)J"), __args);
+					return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDummyType", "(Landroid/support/v8/renderscript/RenderScript;J)J"), __args);
 			} finally {
 			}
 		}
@@ -455,9 +455,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setFaces_Z, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setFaces_Z, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFaces", "(Z)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFaces", "(Z)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -486,9 +486,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setMipmaps_Z, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setMipmaps_Z, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMipmaps", "(Z)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMipmaps", "(Z)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -517,9 +517,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setX_I, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setX_I, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setX", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setX", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -548,9 +548,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setY_I, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setY_I, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setY", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setY", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -579,9 +579,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (yuvFormat);
 					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setYuvFormat_I, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setYuvFormat_I, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setYuvFormat", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setYuvFormat", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -610,9 +610,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod (Handle, id_setZ_I, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setZ_I, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZ", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZ", "(I)Landroid/support/v8/renderscript/Type$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -722,7 +722,7 @@ namespace Android.Support.V8.Renderscript {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_name);
-					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.CubemapFace> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Type.CubemapFace> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
 				}

@@ -142,9 +142,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (vValue);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setAnisotropy_F, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setAnisotropy_F, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAnisotropy", "(F)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAnisotropy", "(F)V"), __args);
 				} finally {
 				}
 			}
@@ -177,9 +177,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (vValue);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setMagnification_Landroid_support_v8_renderscript_Sampler_Value_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setMagnification_Landroid_support_v8_renderscript_Sampler_Value_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMagnification", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMagnification", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
 				} finally {
 				}
 			}
@@ -212,9 +212,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (vValue);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setMinification_Landroid_support_v8_renderscript_Sampler_Value_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setMinification_Landroid_support_v8_renderscript_Sampler_Value_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMinification", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMinification", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
 				} finally {
 				}
 			}
@@ -247,9 +247,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (vValue);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setWrapS_Landroid_support_v8_renderscript_Sampler_Value_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setWrapS_Landroid_support_v8_renderscript_Sampler_Value_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWrapS", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWrapS", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
 				} finally {
 				}
 			}
@@ -282,9 +282,9 @@ namespace Android.Support.V8.Renderscript {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (vValue);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setWrapT_Landroid_support_v8_renderscript_Sampler_Value_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setWrapT_Landroid_support_v8_renderscript_Sampler_Value_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWrapT", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWrapT", "(Landroid/support/v8/renderscript/Sampler$Value;)V"), __args);
 				} finally {
 				}
 			}
@@ -426,7 +426,7 @@ namespace Android.Support.V8.Renderscript {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_name);
-					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler.Value> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler.Value> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
 				}
@@ -652,7 +652,7 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rs);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_CLAMP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_CLAMP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -666,7 +666,7 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rs);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_CLAMP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_CLAMP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -680,7 +680,7 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rs);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_CLAMP_NEAREST_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_CLAMP_NEAREST_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -694,7 +694,7 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rs);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_MIRRORED_REPEAT_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_MIRRORED_REPEAT_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -708,7 +708,7 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rs);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_MIRRORED_REPEAT_NEAREST_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_MIRRORED_REPEAT_NEAREST_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -722,7 +722,7 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rs);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_WRAP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_WRAP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -736,7 +736,7 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rs);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_WRAP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_WRAP_LINEAR_MIP_LINEAR_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -750,7 +750,7 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rs);
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod (class_ref, id_WRAP_NEAREST_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V8.Renderscript.Sampler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_WRAP_NEAREST_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
