@@ -32,7 +32,6 @@ namespace JavaSide {
 	}
 
 	sealed class JMember {
-		public JClass Class;
 		public string Name, Signature;
 		public MemberInfo Member;
 		public bool IsStatic;
@@ -164,7 +163,7 @@ namespace JavaSide {
 					throw new JavaSide.Lang.JNoSuchFieldError (c.Name + "." + name + ":" + sig);
 				throw new JavaSide.Lang.JNoSuchMethodError (c.Name + "." + name + sig);
 			}
-			var jm = new JMember { Class = c, Name = name, Signature = sig, Member = m, IsStatic = isStatic };
+			var jm = new JMember { Name = name, Signature = sig, Member = m, IsStatic = isStatic };
 			ParseSignature (field ? "()" + sig : sig, out jm.Params, out jm.Return);
 			lock (gate) {
 				members.Add (jm);

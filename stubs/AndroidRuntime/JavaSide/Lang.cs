@@ -18,12 +18,6 @@ namespace JavaSide.Lang {
 
 		protected JEnum (string name, int ordinal) { Name = name; Ordinal = ordinal; }
 
-		[JavaMember ("name", "()Ljava/lang/String;")]
-		public string name () => Name;
-
-		[JavaMember ("ordinal", "()I")]
-		public int ordinal () => Ordinal;
-
 		/// <summary>The constants of an enum class: its static fields of its own type, in declaration order.</summary>
 		protected static T[] ValuesOf<T> () where T : JEnum
 		{
@@ -36,10 +30,6 @@ namespace JavaSide.Lang {
 			return ValuesOf<T> ().FirstOrDefault (e => e.Name == name)
 				?? throw new JIllegalArgumentException ("No enum constant " + typeof (T).Name + "." + name);
 		}
-	}
-
-	[JavaClass ("java/lang/Thread")]
-	public class JThread : JObject {
 	}
 
 	[JavaClass ("java/lang/Throwable")]

@@ -31,7 +31,6 @@ namespace Android.Runtime {
 
 		public JValue (bool value) : this () { z = value; }
 		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
 		public JValue (short value) : this () { s = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
@@ -121,9 +120,7 @@ namespace Android.Runtime {
 		public static bool CallBooleanMethod (IntPtr obj, IntPtr id) => (bool) Call (obj, IntPtr.Zero, id, (JValue*) null, true);
 		public static bool CallBooleanMethod (IntPtr obj, IntPtr id, JValue* args) => (bool) Call (obj, IntPtr.Zero, id, args, true);
 		public static sbyte CallByteMethod (IntPtr obj, IntPtr id) => (sbyte) Call (obj, IntPtr.Zero, id, (JValue*) null, true);
-		public static sbyte CallByteMethod (IntPtr obj, IntPtr id, JValue* args) => (sbyte) Call (obj, IntPtr.Zero, id, args, true);
 		public static short CallShortMethod (IntPtr obj, IntPtr id) => (short) Call (obj, IntPtr.Zero, id, (JValue*) null, true);
-		public static short CallShortMethod (IntPtr obj, IntPtr id, JValue* args) => (short) Call (obj, IntPtr.Zero, id, args, true);
 		public static int CallIntMethod (IntPtr obj, IntPtr id) => (int) Call (obj, IntPtr.Zero, id, (JValue*) null, true);
 		public static int CallIntMethod (IntPtr obj, IntPtr id, JValue* args) => (int) Call (obj, IntPtr.Zero, id, args, true);
 		public static long CallLongMethod (IntPtr obj, IntPtr id) => (long) Call (obj, IntPtr.Zero, id, (JValue*) null, true);
@@ -131,7 +128,6 @@ namespace Android.Runtime {
 		public static float CallFloatMethod (IntPtr obj, IntPtr id) => (float) Call (obj, IntPtr.Zero, id, (JValue*) null, true);
 		public static float CallFloatMethod (IntPtr obj, IntPtr id, JValue* args) => (float) Call (obj, IntPtr.Zero, id, args, true);
 		public static double CallDoubleMethod (IntPtr obj, IntPtr id) => (double) Call (obj, IntPtr.Zero, id, (JValue*) null, true);
-		public static double CallDoubleMethod (IntPtr obj, IntPtr id, JValue* args) => (double) Call (obj, IntPtr.Zero, id, args, true);
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr id) => Ref (Call (obj, IntPtr.Zero, id, (JValue*) null, true));
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr id, JValue* args) => Ref (Call (obj, IntPtr.Zero, id, args, true));
 
@@ -140,9 +136,7 @@ namespace Android.Runtime {
 		public static bool CallNonvirtualBooleanMethod (IntPtr obj, IntPtr cls, IntPtr id) => (bool) Call (obj, cls, id, (JValue*) null, false);
 		public static bool CallNonvirtualBooleanMethod (IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => (bool) Call (obj, cls, id, args, false);
 		public static sbyte CallNonvirtualByteMethod (IntPtr obj, IntPtr cls, IntPtr id) => (sbyte) Call (obj, cls, id, (JValue*) null, false);
-		public static sbyte CallNonvirtualByteMethod (IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => (sbyte) Call (obj, cls, id, args, false);
 		public static short CallNonvirtualShortMethod (IntPtr obj, IntPtr cls, IntPtr id) => (short) Call (obj, cls, id, (JValue*) null, false);
-		public static short CallNonvirtualShortMethod (IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => (short) Call (obj, cls, id, args, false);
 		public static int CallNonvirtualIntMethod (IntPtr obj, IntPtr cls, IntPtr id) => (int) Call (obj, cls, id, (JValue*) null, false);
 		public static int CallNonvirtualIntMethod (IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => (int) Call (obj, cls, id, args, false);
 		public static long CallNonvirtualLongMethod (IntPtr obj, IntPtr cls, IntPtr id) => (long) Call (obj, cls, id, (JValue*) null, false);
@@ -150,7 +144,6 @@ namespace Android.Runtime {
 		public static float CallNonvirtualFloatMethod (IntPtr obj, IntPtr cls, IntPtr id) => (float) Call (obj, cls, id, (JValue*) null, false);
 		public static float CallNonvirtualFloatMethod (IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => (float) Call (obj, cls, id, args, false);
 		public static double CallNonvirtualDoubleMethod (IntPtr obj, IntPtr cls, IntPtr id) => (double) Call (obj, cls, id, (JValue*) null, false);
-		public static double CallNonvirtualDoubleMethod (IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => (double) Call (obj, cls, id, args, false);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr obj, IntPtr cls, IntPtr id) => Ref (Call (obj, cls, id, (JValue*) null, false));
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr obj, IntPtr cls, IntPtr id, JValue* args) => Ref (Call (obj, cls, id, args, false));
 
@@ -158,7 +151,6 @@ namespace Android.Runtime {
 
 		public static void CallStaticVoidMethod (IntPtr cls, IntPtr id) => Call (IntPtr.Zero, cls, id, (JValue*) null, false);
 		public static void CallStaticVoidMethod (IntPtr cls, IntPtr id, JValue* args) => Call (IntPtr.Zero, cls, id, args, false);
-		public static void CallStaticVoidMethod (IntPtr cls, IntPtr id, params JValue[] args) => Call (IntPtr.Zero, cls, id, args, false);
 		public static IntPtr CallStaticObjectMethod (IntPtr cls, IntPtr id) => Ref (Call (IntPtr.Zero, cls, id, (JValue*) null, false));
 		public static IntPtr CallStaticObjectMethod (IntPtr cls, IntPtr id, JValue* args) => Ref (Call (IntPtr.Zero, cls, id, args, false));
 		public static IntPtr CallStaticObjectMethod (IntPtr cls, IntPtr id, params JValue[] args) => Ref (Call (IntPtr.Zero, cls, id, args, false));

@@ -7,9 +7,6 @@ namespace JavaSide.Renderscript {
 	public sealed class JByte2 : JObject {
 		[JavaMember ("x", "B")] public sbyte x; [JavaMember ("y", "B")] public sbyte y;
 
-		[JavaMember ("<init>", "()V")]
-		public JByte2 () {}
-
 		[JavaMember ("<init>", "(BB)V")]
 		public JByte2 (sbyte initX, sbyte initY) { x = initX; y = initY; }
 	}
@@ -17,9 +14,6 @@ namespace JavaSide.Renderscript {
 	[JavaClass ("android/support/v8/renderscript/Byte3")]
 	public sealed class JByte3 : JObject {
 		[JavaMember ("x", "B")] public sbyte x; [JavaMember ("y", "B")] public sbyte y; [JavaMember ("z", "B")] public sbyte z;
-
-		[JavaMember ("<init>", "()V")]
-		public JByte3 () {}
 
 		[JavaMember ("<init>", "(BBB)V")]
 		public JByte3 (sbyte initX, sbyte initY, sbyte initZ) { x = initX; y = initY; z = initZ; }
@@ -29,9 +23,6 @@ namespace JavaSide.Renderscript {
 	public sealed class JByte4 : JObject {
 		[JavaMember ("x", "B")] public sbyte x; [JavaMember ("y", "B")] public sbyte y; [JavaMember ("z", "B")] public sbyte z; [JavaMember ("w", "B")] public sbyte w;
 
-		[JavaMember ("<init>", "()V")]
-		public JByte4 () {}
-
 		[JavaMember ("<init>", "(BBBB)V")]
 		public JByte4 (sbyte initX, sbyte initY, sbyte initZ, sbyte initW) { x = initX; y = initY; z = initZ; w = initW; }
 	}
@@ -39,9 +30,6 @@ namespace JavaSide.Renderscript {
 	[JavaClass ("android/support/v8/renderscript/Short2")]
 	public sealed class JShort2 : JObject {
 		[JavaMember ("x", "S")] public short x; [JavaMember ("y", "S")] public short y;
-
-		[JavaMember ("<init>", "()V")]
-		public JShort2 () {}
 
 		[JavaMember ("<init>", "(SS)V")]
 		public JShort2 (short initX, short initY) { x = initX; y = initY; }
@@ -51,9 +39,6 @@ namespace JavaSide.Renderscript {
 	public sealed class JShort3 : JObject {
 		[JavaMember ("x", "S")] public short x; [JavaMember ("y", "S")] public short y; [JavaMember ("z", "S")] public short z;
 
-		[JavaMember ("<init>", "()V")]
-		public JShort3 () {}
-
 		[JavaMember ("<init>", "(SSS)V")]
 		public JShort3 (short initX, short initY, short initZ) { x = initX; y = initY; z = initZ; }
 	}
@@ -61,9 +46,6 @@ namespace JavaSide.Renderscript {
 	[JavaClass ("android/support/v8/renderscript/Short4")]
 	public sealed class JShort4 : JObject {
 		[JavaMember ("x", "S")] public short x; [JavaMember ("y", "S")] public short y; [JavaMember ("z", "S")] public short z; [JavaMember ("w", "S")] public short w;
-
-		[JavaMember ("<init>", "()V")]
-		public JShort4 () {}
 
 		[JavaMember ("<init>", "(SSSS)V")]
 		public JShort4 (short initX, short initY, short initZ, short initW) { x = initX; y = initY; z = initZ; w = initW; }
@@ -73,9 +55,6 @@ namespace JavaSide.Renderscript {
 	public sealed class JInt2 : JObject {
 		[JavaMember ("x", "I")] public int x; [JavaMember ("y", "I")] public int y;
 
-		[JavaMember ("<init>", "()V")]
-		public JInt2 () {}
-
 		[JavaMember ("<init>", "(II)V")]
 		public JInt2 (int initX, int initY) { x = initX; y = initY; }
 	}
@@ -83,9 +62,6 @@ namespace JavaSide.Renderscript {
 	[JavaClass ("android/support/v8/renderscript/Int3")]
 	public sealed class JInt3 : JObject {
 		[JavaMember ("x", "I")] public int x; [JavaMember ("y", "I")] public int y; [JavaMember ("z", "I")] public int z;
-
-		[JavaMember ("<init>", "()V")]
-		public JInt3 () {}
 
 		[JavaMember ("<init>", "(III)V")]
 		public JInt3 (int initX, int initY, int initZ) { x = initX; y = initY; z = initZ; }
@@ -95,9 +71,6 @@ namespace JavaSide.Renderscript {
 	public sealed class JInt4 : JObject {
 		[JavaMember ("x", "I")] public int x; [JavaMember ("y", "I")] public int y; [JavaMember ("z", "I")] public int z; [JavaMember ("w", "I")] public int w;
 
-		[JavaMember ("<init>", "()V")]
-		public JInt4 () {}
-
 		[JavaMember ("<init>", "(IIII)V")]
 		public JInt4 (int initX, int initY, int initZ, int initW) { x = initX; y = initY; z = initZ; w = initW; }
 	}
@@ -105,9 +78,6 @@ namespace JavaSide.Renderscript {
 	[JavaClass ("android/support/v8/renderscript/Long2")]
 	public sealed class JLong2 : JObject {
 		[JavaMember ("x", "J")] public long x; [JavaMember ("y", "J")] public long y;
-
-		[JavaMember ("<init>", "()V")]
-		public JLong2 () {}
 
 		[JavaMember ("<init>", "(JJ)V")]
 		public JLong2 (long initX, long initY) { x = initX; y = initY; }
@@ -117,9 +87,6 @@ namespace JavaSide.Renderscript {
 	public sealed class JLong3 : JObject {
 		[JavaMember ("x", "J")] public long x; [JavaMember ("y", "J")] public long y; [JavaMember ("z", "J")] public long z;
 
-		[JavaMember ("<init>", "()V")]
-		public JLong3 () {}
-
 		[JavaMember ("<init>", "(JJJ)V")]
 		public JLong3 (long initX, long initY, long initZ) { x = initX; y = initY; z = initZ; }
 	}
@@ -127,9 +94,6 @@ namespace JavaSide.Renderscript {
 	[JavaClass ("android/support/v8/renderscript/Long4")]
 	public sealed class JLong4 : JObject {
 		[JavaMember ("x", "J")] public long x; [JavaMember ("y", "J")] public long y; [JavaMember ("z", "J")] public long z; [JavaMember ("w", "J")] public long w;
-
-		[JavaMember ("<init>", "()V")]
-		public JLong4 () {}
 
 		[JavaMember ("<init>", "(JJJJ)V")]
 		public JLong4 (long initX, long initY, long initZ, long initW) { x = initX; y = initY; z = initZ; w = initW; }
@@ -139,9 +103,6 @@ namespace JavaSide.Renderscript {
 	public sealed class JFloat2 : JObject {
 		[JavaMember ("x", "F")] public float x; [JavaMember ("y", "F")] public float y;
 
-		[JavaMember ("<init>", "()V")]
-		public JFloat2 () {}
-
 		[JavaMember ("<init>", "(FF)V")]
 		public JFloat2 (float initX, float initY) { x = initX; y = initY; }
 	}
@@ -149,9 +110,6 @@ namespace JavaSide.Renderscript {
 	[JavaClass ("android/support/v8/renderscript/Float3")]
 	public sealed class JFloat3 : JObject {
 		[JavaMember ("x", "F")] public float x; [JavaMember ("y", "F")] public float y; [JavaMember ("z", "F")] public float z;
-
-		[JavaMember ("<init>", "()V")]
-		public JFloat3 () {}
 
 		[JavaMember ("<init>", "(FFF)V")]
 		public JFloat3 (float initX, float initY, float initZ) { x = initX; y = initY; z = initZ; }
@@ -161,9 +119,6 @@ namespace JavaSide.Renderscript {
 	public sealed class JFloat4 : JObject {
 		[JavaMember ("x", "F")] public float x; [JavaMember ("y", "F")] public float y; [JavaMember ("z", "F")] public float z; [JavaMember ("w", "F")] public float w;
 
-		[JavaMember ("<init>", "()V")]
-		public JFloat4 () {}
-
 		[JavaMember ("<init>", "(FFFF)V")]
 		public JFloat4 (float initX, float initY, float initZ, float initW) { x = initX; y = initY; z = initZ; w = initW; }
 	}
@@ -171,9 +126,6 @@ namespace JavaSide.Renderscript {
 	[JavaClass ("android/support/v8/renderscript/Double2")]
 	public sealed class JDouble2 : JObject {
 		[JavaMember ("x", "D")] public double x; [JavaMember ("y", "D")] public double y;
-
-		[JavaMember ("<init>", "()V")]
-		public JDouble2 () {}
 
 		[JavaMember ("<init>", "(DD)V")]
 		public JDouble2 (double initX, double initY) { x = initX; y = initY; }
@@ -183,9 +135,6 @@ namespace JavaSide.Renderscript {
 	public sealed class JDouble3 : JObject {
 		[JavaMember ("x", "D")] public double x; [JavaMember ("y", "D")] public double y; [JavaMember ("z", "D")] public double z;
 
-		[JavaMember ("<init>", "()V")]
-		public JDouble3 () {}
-
 		[JavaMember ("<init>", "(DDD)V")]
 		public JDouble3 (double initX, double initY, double initZ) { x = initX; y = initY; z = initZ; }
 	}
@@ -193,9 +142,6 @@ namespace JavaSide.Renderscript {
 	[JavaClass ("android/support/v8/renderscript/Double4")]
 	public sealed class JDouble4 : JObject {
 		[JavaMember ("x", "D")] public double x; [JavaMember ("y", "D")] public double y; [JavaMember ("z", "D")] public double z; [JavaMember ("w", "D")] public double w;
-
-		[JavaMember ("<init>", "()V")]
-		public JDouble4 () {}
 
 		[JavaMember ("<init>", "(DDDD)V")]
 		public JDouble4 (double initX, double initY, double initZ, double initW) { x = initX; y = initY; z = initZ; w = initW; }
