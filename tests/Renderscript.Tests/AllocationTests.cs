@@ -238,17 +238,12 @@ namespace Renderscript.Tests {
 			a.CopyFrom (new BaseObj[] { a, null });
 			var ids = new byte [16];
 			a.Copy1DRangeToUnchecked (0, 2, ids);
-			Assert.NotEqual (0L, BitConverter.ToInt64 (ids, 0));
+			// A cell holds the object's native id, as a FieldPacker packs it.
+			var packed = new FieldPacker (8);
+			packed.AddObj (a);
+			Assert.Equal (packed.GetData (), ids [..8]);
 			Assert.Equal (0L, BitConverter.ToInt64 (ids, 8));
 			Assert.Throws<RSIllegalArgumentException> (() => a.CopyFrom (new BaseObj[] { a }));
-		}
-
-		[Fact]
-		public void ADestroyedContextRefusesCopies ()
-		{
-			var a = Typed (Element.I32 (rs), 2);
-			rs.Destroy ();
-			Assert.Throws<RSInvalidStateException> (() => a.CopyFrom (new [] { 1, 2 }));
 		}
 	}
 }

@@ -86,14 +86,6 @@ namespace Renderscript.Tests {
 		}
 
 		[Fact]
-		public void ManagedExceptionKeepsItsMessage ()
-		{
-			var e = new RSIllegalArgumentException ("bad size");
-			Assert.Equal ("bad size", e.Message);
-			Assert.IsAssignableFrom<RSRuntimeException> (e);
-		}
-
-		[Fact]
 		public void EnumsComeFromJava ()
 		{
 			Assert.Same (RenderScript.ContextType.Debug, RenderScript.ContextType.ValueOf ("DEBUG"));

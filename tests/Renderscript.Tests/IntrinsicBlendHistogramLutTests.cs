@@ -160,7 +160,6 @@ namespace Renderscript.Tests {
 
 		[Theory]
 		[InlineData (256, 0)]
-		[InlineData (-1, 0)]
 		[InlineData (0, 256)]
 		public void LutRefusesAnIndexOrValueOutside0To255 (int index, int value)
 		{

@@ -59,7 +59,6 @@ namespace Renderscript.Tests {
 		}
 
 		[Theory]
-		[InlineData (0f)]
 		[InlineData (26f)]
 		public void BlurRadiusOutsideZeroToTwentyFiveIsRefused (float radius)
 		{

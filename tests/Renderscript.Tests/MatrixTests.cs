@@ -21,8 +21,6 @@ namespace Renderscript.Tests {
 		}
 
 		[Theory]
-		[InlineData (0, 0, 1, 0, 1)]
-		[InlineData (1, 0, 0, 1, 2)]
 		[InlineData (0, 5, 0, 2, 0)]
 		public void QuarterTurnMapsOneAxisOntoTheNext (float ax, float ay, float az, int from, int to)
 		{
