@@ -307,7 +307,6 @@ namespace JavaSide {
 			switch (t [0]) {
 			case 'Z': return v.z;
 			case 'B': return v.b;
-			case 'C': return v.c;
 			case 'S': return v.s;
 			case 'I': return v.i;
 			case 'J': return v.j;

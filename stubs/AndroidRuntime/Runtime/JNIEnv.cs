@@ -21,7 +21,6 @@ namespace Android.Runtime {
 	public struct JValue {
 		[FieldOffset (0)] internal bool z;
 		[FieldOffset (0)] internal sbyte b;
-		[FieldOffset (0)] internal char c;
 		[FieldOffset (0)] internal short s;
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal long j;
