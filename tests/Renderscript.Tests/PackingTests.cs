@@ -6,9 +6,10 @@ namespace Renderscript.Tests {
 
 	public class PackingTests {
 
-		// Each value but the first aligns to its size, so padding sits before most of them.
-		static FieldPacker PackMix ()
+		[Fact]
+		public void MixedValuesComeBackInReverseOrderThroughTheSubs ()
 		{
+			// Each value but the first aligns to its size, so padding sits before most of them.
 			var fp = new FieldPacker (160);
 			fp.AddBoolean (true);
 			fp.AddMatrix (new Matrix3f (new float[] { 1, 2, 3, 4, 5, 6, 7, 8, 9 }));
@@ -21,13 +22,6 @@ namespace Renderscript.Tests {
 			fp.AddI16 (new Short2 (-3, 300));
 			fp.AddI64 (new Long2 (long.MinValue, 7));
 			fp.AddF32 (new Float4 (-1f, 0.5f, 8f, 1e-3f));
-			return fp;
-		}
-
-		[Fact]
-		public void MixedValuesComeBackInReverseOrderThroughTheSubs ()
-		{
-			var fp = PackMix ();
 			Assert.Equal (160, fp.Pos);
 			var f4 = fp.SubFloat4 ();
 			Assert.Equal ((-1f, 0.5f, 8f, 1e-3f), (f4.X, f4.Y, f4.Z, f4.W));
