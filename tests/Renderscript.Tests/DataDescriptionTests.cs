@@ -53,6 +53,19 @@ namespace Renderscript.Tests {
 			Assert.Equal (28, e.BytesSize);
 		}
 
+		class SubclassedBuilder : Element.Builder
+		{
+			public SubclassedBuilder (RenderScript rs) : base (rs) {}
+		}
+
+		[Fact]
+		public void ASubclassedBuilderRunsTheJavaConstructor ()
+		{
+			var e = new SubclassedBuilder (rs).Add (Element.I32 (rs), "id").Add (Element.F32 (rs), "weight").Create ();
+			Assert.Equal (new[] { "id", "weight" }, new[] { e.GetSubElementName (0), e.GetSubElementName (1) });
+			Assert.Equal (8, e.BytesSize);
+		}
+
 		[Fact]
 		public void CompatibilityFollowsTheLayout ()
 		{
