@@ -100,9 +100,6 @@ namespace Android.Support.V8.Renderscript {
 		/// </summary>
 		static IntPtr id_getFieldID_Input;
 		static IntPtr id_getKernelID_Separate;
-		/// <summary>
-		/// Creation-method ID declared alongside the others but not read by any member here.
-		/// </summary>
 		static IntPtr id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_;
 		static Delegate cb_forEach_Landroid_support_v8_renderscript_Allocation_;
 		static IntPtr id_forEach_Landroid_support_v8_renderscript_Allocation_;

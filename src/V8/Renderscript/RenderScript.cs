@@ -844,10 +844,10 @@ namespace Android.Support.V8.Renderscript {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (id);
 				__args [1] = new JValue (native_data);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sendMessage_IarrayI, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_sendMessage_IarrayI, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendMessage", "(I[I)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendMessage", "(I[I)V"), __args);
 			} finally {
 				if (data != null) {
 					JNIEnv.CopyArray (native_data, data);
@@ -903,10 +903,10 @@ namespace Android.Support.V8.Renderscript {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPriority_Landroid_support_v8_renderscript_RenderScript_Priority_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPriority_Landroid_support_v8_renderscript_RenderScript_Priority_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPriority", "(Landroid/support/v8/renderscript/RenderScript$Priority;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPriority", "(Landroid/support/v8/renderscript/RenderScript$Priority;)V"), __args);
 			} finally {
 			}
 		}
