@@ -1,5 +1,4 @@
 // Stand-in for the Android runtime: the Java side of java.lang (objects, enums, throwables).
-using System;
 using System.Linq;
 using System.Reflection;
 

@@ -271,7 +271,7 @@ namespace Android.Runtime {
 		{
 			var dst = (Array) Jvm.Deref (dest);
 			for (int i = 0; i < src.Length; i++)
-				dst.SetValue (src [i] is IJavaObject o ? Jvm.Deref (o.Handle) : (object) src [i], i);
+				dst.SetValue (src [i] is IJavaObject o ? Jvm.Deref (o.Handle) : src [i], i);
 		}
 	}
 }

@@ -235,7 +235,7 @@ namespace JavaSide.Renderscript {
 			Box (x, y, z, w, h, d, a, stride, into);
 		}
 
-		/// <summary>Copies the box's cells to (into) or from the array, stride bytes of each cell at a time.</summary>
+		/// <summary>Copies the array into the box's cells (into) or the cells out to the array, stride bytes of each cell at a time.</summary>
 		void Box (int x, int y, int z, int w, int h, int d, Array a, int stride, bool into, int face = 0)
 		{
 			int size = Element.BytesSize, n = 0;
@@ -519,8 +519,8 @@ namespace JavaSide.Renderscript {
 			ulong u = 0;
 			for (int i = 0; i < t.Size; i++)
 				u |= (ulong) Data [at + i] << (8 * i);
-			int unused = 64 - 8 * t.Size;
-			return t.Name.StartsWith ("SIGNED_") ? (double) ((long) (u << unused) >> unused) : u;
+			int unusedBits = 64 - 8 * t.Size;
+			return t.Name.StartsWith ("SIGNED_") ? (double) ((long) (u << unusedBits) >> unusedBits) : u;
 		}
 
 		// ---- usages, surfaces ----

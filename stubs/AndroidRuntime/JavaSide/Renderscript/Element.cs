@@ -81,7 +81,7 @@ namespace JavaSide.Renderscript {
 			return index;
 		}
 
-		/// <summary>Same layout: data type, kind and vector size, or compatible sub-elements with the same array sizes.</summary>
+		/// <summary>Same layout: data type and cell size, or compatible sub-elements with the same names and array sizes.</summary>
 		[JavaMember ("isCompatible", "(" + E + ")Z")]
 		public bool isCompatible (JElement e)
 		{

@@ -1,5 +1,4 @@
 // Stand-in for the Android runtime: the Java side of Script, ScriptIntrinsic and Script.LaunchOptions.
-using System;
 using JavaSide.Lang;
 
 namespace JavaSide.Renderscript {

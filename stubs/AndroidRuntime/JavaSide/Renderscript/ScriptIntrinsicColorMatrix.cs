@@ -81,13 +81,13 @@ namespace JavaSide.Renderscript {
 				for (int x = 0; x < ImageCells.Width (ain); x++) {
 					if (!JLaunchOptions.Covers (opt, x, y))
 						continue;
-					for (int r = 0; r < 4; r++)
-						v [r] = ImageCells.Get (ain, x, y, r) / 255f;
-					for (int c = 0; c < 4; c++) {
-						float o = add [c];
-						for (int r = 0; r < 4; r++)
-							o += v [r] * mat [r * 4 + c];
-						ImageCells.Set (aout, x, y, c, Math.Clamp (o, 0, 1) * 255);
+					for (int c = 0; c < 4; c++)
+						v [c] = ImageCells.Get (ain, x, y, c) / 255f;
+					for (int r = 0; r < 4; r++) {
+						float o = add [r];
+						for (int c = 0; c < 4; c++)
+							o += v [c] * mat [c * 4 + r];
+						ImageCells.Set (aout, x, y, r, Math.Clamp (o, 0, 1) * 255);
 					}
 				}
 		}

@@ -12,7 +12,7 @@ namespace JavaSide.Renderscript {
 		// Luminance weights until setDotCoefficients says otherwise.
 		readonly float[] dot = { 0.299f, 0.587f, 0.114f, 0f };
 		JKernelID kernel;
-		JFieldID input;
+		JFieldID field;
 
 		JScriptIntrinsicHistogram (JRenderScript rs) : base (rs) {}
 
@@ -103,6 +103,6 @@ namespace JavaSide.Renderscript {
 		public JKernelID getKernelID_Separate () => kernel ??= new JKernelID (RS);
 
 		[JavaMember ("getFieldID_Input", "()L" + P + "Script$FieldID;")]
-		public JFieldID getFieldID_Input () => input ??= new JFieldID (RS);
+		public JFieldID getFieldID_Input () => field ??= new JFieldID (RS);
 	}
 }
