@@ -67,7 +67,7 @@ namespace Renderscript.Tests {
 		}
 
 		[Fact]
-		public void CompatibilityFollowsTheLayout ()
+		public void CompatibilityFollowsTheLayoutAndStructNames ()
 		{
 			Assert.True (Vertex ().IsCompatible (Vertex ()));
 			Assert.False (Vertex ().IsCompatible (Element.U8 (rs)));

@@ -20,10 +20,10 @@ namespace Renderscript.Tests {
 
 		Allocation Rgba (params byte[] bytes) => Cells (Element.U8_4 (rs), bytes);
 
-		int[] Counts (Allocation histogram, int channels)
+		int[] Counts (Allocation output, int channels)
 		{
 			var counts = new int [256 * channels];
-			histogram.CopyTo (counts);
+			output.CopyTo (counts);
 			return counts;
 		}
 
@@ -71,7 +71,7 @@ namespace Renderscript.Tests {
 		}
 
 		[Fact]
-		public void SeparateHistogramCountsEachChannel ()
+		public void SeparateHistogramCountsEachChannelTheOutputHas ()
 		{
 			var histogram = ScriptIntrinsicHistogram.Create (rs, Element.U8_4 (rs));
 			var output = Allocation.CreateSized (rs, Element.I32_4 (rs), 256);

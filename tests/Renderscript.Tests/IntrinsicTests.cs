@@ -191,11 +191,11 @@ namespace Renderscript.Tests {
 		[Fact]
 		public void LaunchOptionsLimitTheWrittenCells ()
 		{
-			var ones = new byte [4 * 3];
-			Array.Fill (ones, (byte) 7);
+			var sevens = new byte [4 * 3];
+			Array.Fill (sevens, (byte) 7);
 			var conv = ScriptIntrinsicConvolve3x3.Create (rs, Element.U8 (rs));
 			var aout = Image (Element.U8 (rs), 4, 3);
-			conv.SetInput (Image (Element.U8 (rs), 4, 3, ones));
+			conv.SetInput (Image (Element.U8 (rs), 4, 3, sevens));
 			conv.SetCoefficients (new float[] { 0, 0, 0, 0, 1, 0, 0, 0, 0 });
 			conv.ForEach (aout, new Script.LaunchOptions ().SetX (1, 3).SetY (1, 2));
 			Assert.Equal (new byte[] { 0, 0, 0, 0, 0, 7, 7, 0, 0, 0, 0, 0 }, Bytes (aout));
